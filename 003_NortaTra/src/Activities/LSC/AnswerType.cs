@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+
+namespace NortaTra.Activities.LSC {
+    /// <summary>
+    /// 作答类型
+    /// </summary>
+    [DataContract]
+    public enum AnswerType {
+        /// <summary>
+        /// 未作答或放弃
+        /// </summary>
+        [DataMember]
+        NoAnswerOrGiveUp,
+        /// <summary>
+        /// 已作答
+        /// </summary>
+        [DataMember]
+        Answered,
+        /// <summary>
+        /// 超时作答
+        /// </summary>
+        [DataMember]
+        AnsweredWithTimeOut,
+        /// <summary>
+        /// 放弃
+        /// </summary>
+        [DataMember]
+        GiveUp
+    }
+}

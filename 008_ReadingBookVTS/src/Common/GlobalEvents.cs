@@ -1,0 +1,7 @@
+using System;
+
+namespace ReadingBookVTS.Common
+{
+    // Event for when Answer Correctness State Changes.
+    public delegate void AnswerChangedEventHandler(object sender, EventArgs e);
+}
