@@ -263,14 +263,14 @@ namespace Utility.Droid.Base
 			return result;
 		}
 
-		public void LoginAuthority (string UserName, string Password, out DateTime ClientTime,out string MD5)
+		public void LoginAuthority (string UserName, string Password, ref DateTime ClientTime,ref string MD5)
 		{
 			ClientTime = DateTime.UtcNow;
 			var mdstring = string.Format ("{0}{1}{2}{3}{4}", UserName,Password, ClientTime.ToString ("yyyyMMddHHmmss"), CommonKey (), "LOGIN");
 			MD5 = GetMD5 (mdstring);
 		}
 
-		public bool UserAuthority(System.Guid SessionID, int UserID, string ClientKey, out DateTime ClientTime, out string MD5)
+		public bool UserAuthority(System.Guid SessionID, int UserID, string ClientKey, ref DateTime ClientTime, ref string MD5)
 		{
 			ClientTime = DateTime.UtcNow;
 		 

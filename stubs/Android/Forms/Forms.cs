@@ -1,0 +1,16 @@
+// Stand-in for Xamarin.Forms.Platform.Android: Forms.Init and the activity context.
+using Android.Content;
+using Android.OS;
+
+namespace Xamarin.Forms
+{
+	public static partial class Forms
+	{
+		public static Context Context { get; private set; }
+
+		public static void Init(Context activity, Bundle bundle)
+		{
+			Context = activity;
+		}
+	}
+}
