@@ -532,7 +532,7 @@ namespace NortaTra
                 string target = string.Format("U{0}LPTtime", this.Student.UserID);
                 DateTime LPTDownloadTime = this.CatchService.Get<DateTime>(target);
 
-                if ((DateTime.Now - LPTDownloadTime).Hours < 24 && BeginGetLPTOffline() && this.LearningPathResultEvent != null)
+                if ((DateTime.Now - LPTDownloadTime).TotalHours < 24 && BeginGetLPTOffline() && this.LearningPathResultEvent != null)
                 {
                     this.LearningPathResultEvent(this, new PMPEventArgs() { Code = 0 });
                     return 0;
@@ -722,7 +722,7 @@ namespace NortaTra
             {
                 string LPT_LastDownloadKey = string.Format("U{0}L{1}Time", this.Student.UserID, this.Operation.LPTID);
                 DateTime UNITDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
-                if ((DateTime.Now - UNITDownloadDateTime).Hours < 24 && BeginGetLPTUNTOffline())
+                if ((DateTime.Now - UNITDownloadDateTime).TotalHours < 24 && BeginGetLPTUNTOffline())
                 {
                     if (LPTUNTEvent != null)
                     {
@@ -937,7 +937,7 @@ namespace NortaTra
                 string LPT_LastDownloadKey = string.Format(
                     "U{0}L{1}U{2}Time", this.Student.UserID, this.Operation.LPTID, this.Operation.UNTID);
                 DateTime UNTACTDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
-                if ((DateTime.Now - UNTACTDownloadDateTime).Hours < 24 && BeginGetLPTUNTActivityOffline())
+                if ((DateTime.Now - UNTACTDownloadDateTime).TotalHours < 24 && BeginGetLPTUNTActivityOffline())
                 {
                     UnitDictionary[this.Operation.LPTID][this.Operation.UNTID].GetAllActivities(out m_Activities);
                     if (LPTUNTACTEvent != null)
@@ -2603,7 +2603,7 @@ namespace NortaTra
             {
                 string LPT_LastDownloadKey = string.Format("{0}Time", Operation.PMPResourceKey);
                 DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
-                if ((DateTime.Now - QuizListDownloadDateTime).Hours < 24 && BeginGetRBKVTSQuizListOffline())
+                if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizListOffline())
                 {
                     return 0;
                 }
@@ -2663,7 +2663,7 @@ namespace NortaTra
             {
                 args.Code = (int)PMPDataErrorStatus.InternetException;
                 args.Message = e.Error.Message;
-                if (BeginGetLSCQuizListOffline())
+                if (BeginGetRBKVTSQuizListOffline())
                 {
                     args.Code = (int)PMPDataErrorStatus.Success;
                     args.Message = e.Error.Message;
@@ -2739,7 +2739,7 @@ namespace NortaTra
             {
                 string LPT_LastDownloadKey = string.Format("{0}Time", this.RBKVTSCurrentBook.GID.ToString());
                 DateTime QuizDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
-                if ((DateTime.Now - QuizDownloadDateTime).Hours < 24 && BeginGetRBKVTSQuizOffline())
+                if ((DateTime.Now - QuizDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizOffline())
                 {
                     return 0;
                 }
@@ -2888,7 +2888,7 @@ namespace NortaTra
             {
                 string LPT_LastDownloadKey = string.Format("{0}Time", Operation.PMPResourceKey);
                 DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
-                if ((DateTime.Now - QuizListDownloadDateTime).Hours < 72 && BeginGetLSCQuizListOffline())
+                if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 72 && BeginGetLSCQuizListOffline())
                 {
                     return 0;
                 }

@@ -7,7 +7,6 @@ using NortaTra.Controls;
 using NortaTra.Common.LPTSelection;
 using NortaTra.Infrastructure;
 using NortaTra.Base;
-using NortaTra.Activities.VOR;
 using System.Collections.Generic;
 using System;
 

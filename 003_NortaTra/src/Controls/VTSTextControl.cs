@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NortaTra.Activities.RBKVTS;
 using Xamarin.Forms;
 using Utility.Layouts;
-using NortaTra.ViewModel;
 
 namespace NortaTra.Controls
 {

@@ -3,8 +3,6 @@
 namespace NortaTra.ServiceReference1 {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BRANELOR001Client : System.ServiceModel.ClientBase<NortaTra.ServiceReference1.BRANELOR001>, NortaTra.ServiceReference1.BRANELOR001 {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         NortaTra.ServiceReference1.SPLPracticeHistoryWordInfoExplList NortaTra.ServiceReference1.BRANELOR001.EndGetSPLPracticeHistoryWordInfoExplList(System.IAsyncResult result) {

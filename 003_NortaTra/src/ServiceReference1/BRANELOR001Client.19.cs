@@ -1,6 +1,4 @@
 namespace NortaTra.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BRANELOR001Client : System.ServiceModel.ClientBase<BRANELOR001>, BRANELOR001 {
         
         public void GetSPLWordNotesInfoListAsync(int UserID, System.Guid SessionID, int WorkID, System.DateTime StartDate, System.DateTime EndDate) {

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace NortaTra.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BRANELOR001Client : System.ServiceModel.ClientBase<BRANELOR001>, BRANELOR001 {
         
         public void SPLEvaluationSaveAsync(System.Guid SessionID, int UserID, int WorkID, SPLEvaluationAnswer[] Answers) {

@@ -1,7 +1,5 @@
 namespace NortaTra.ServiceReference1
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BRANELOR001Client : System.ServiceModel.ClientBase<NortaTra.ServiceReference1.BRANELOR001>, NortaTra.ServiceReference1.BRANELOR001
     {
         public void SaveTOFSentenceAsync(NortaTra.ServiceReference1.User user, NortaTra.ServiceReference1.ActivityInfo ActInfo, NortaTra.ServiceReference1.TOFResult PracticeResult, object userState)

@@ -2,8 +2,6 @@ namespace NortaTra.ServiceReference1 {
     using System;
     
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BRANELOR001Client : System.ServiceModel.ClientBase<NortaTra.ServiceReference1.BRANELOR001>, NortaTra.ServiceReference1.BRANELOR001 {
 
         private partial class BRANELOR001ClientChannel : System.ServiceModel.ClientBase<NortaTra.ServiceReference1.BRANELOR001>.ChannelBase<NortaTra.ServiceReference1.BRANELOR001>, NortaTra.ServiceReference1.BRANELOR001 {

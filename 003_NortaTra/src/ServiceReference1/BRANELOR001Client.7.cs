@@ -1,7 +1,5 @@
 namespace NortaTra.ServiceReference1 {
 using System;
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class BRANELOR001Client : System.ServiceModel.ClientBase<BRANELOR001>, BRANELOR001 {
     
     public void SavePPSQuizAnswerAsync(User user, ActivityInfo ActInfo, PPSQuizAnswers Answers, object userState) {

@@ -213,9 +213,6 @@ namespace NortaTra.ServiceReference1 {
         }
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="OperationResult", Namespace="http://www.vendor.example/BRANELOR/001")]
     [System.SerializableAttribute()]
     public partial class OperationResult : object, System.Runtime.Serialization.IExtensibleDataObject {
         
@@ -543,6 +540,8 @@ namespace NortaTra.ServiceReference1 {
 namespace NortaTra.ServiceReference1 {
     
     
+#if BRANELOR001_SECOND_COPY
+    // A second, differing copy of part of BRANELOR001; the build uses BRANELOR001.cs's.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/BRANELOR/001", ConfigurationName="NortaTra.ServiceReference1.BRANELOR001")]
     public interface BRANELOR001 {
@@ -595,6 +594,7 @@ namespace NortaTra.ServiceReference1 {
         
         void EndMessageFromServer(System.IAsyncResult result);
     }
+#endif
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface BRANELOR001Channel : NortaTra.ServiceReference1.BRANELOR001, System.ServiceModel.IClientChannel {

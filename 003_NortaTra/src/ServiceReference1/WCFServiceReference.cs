@@ -134,7 +134,7 @@ namespace NortaTra.ServiceReference1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OperationResult", Namespace="http://schemas.datacontract.org/2004/07/MyTestWCFService.Common")]
-    public class OperationResult : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class OperationResult : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int CodeField;
         
