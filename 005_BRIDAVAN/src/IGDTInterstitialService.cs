@@ -9,10 +9,19 @@ namespace BRIDAVAN
         Active,
         Unknown,
         Fail,
+        // the same states under the names their callers use
+        loading = Loading,
+        loaded = Ready,
+        AdReceived = Ready,
+        Applied = Ready,
+        interacted = Active,
+        InView = Active,
+        failed = Fail,
         /// <summary>
         /// Waiting is meant for a loaded ad held back by the minimum interval.
         /// </summary>
         Waiting,
+        tooearly = Waiting,
         NotAvailable
     }
     /// <summary>

@@ -3,8 +3,24 @@ using System;
 
 namespace Java.Lang
 {
-	public partial class Object
+	public partial class Object : IDisposable
 	{
+		public Object()
+		{
+		}
+
+		public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		{
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+		}
 	}
 }
 

@@ -2,6 +2,8 @@ using Android.Views;
 using Utility.Droid.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Label), typeof(GestureLabelRenderer))]
+
 namespace Utility.Droid.Controls
 {
     public class FFGestureListener : GestureDetector.SimpleOnGestureListener
