@@ -3,13 +3,11 @@ using System.Linq;
 using XLabs.Forms.Mvvm;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
-using XLabs.Forms.ViewModel;
 using Acr.XamForms.UserDialogs;
 using NortaTra;
 using Xamarin.Forms;
 using XLabs.Ioc;
 using NortaTra.Infrastructure;
-using ImageCircle.Forms.Plugin.Abstractions;
 using XLabs.Forms.Behaviors;
 using NortaTra.Common.LPTSelection;
 using DALRIDEX.Views;
@@ -121,11 +119,11 @@ namespace DALRIDEX.ViewModel
             // Either completes at once with cached activities, reports CommandInProcess and
             // answers later through LPTUNTACTEvent, or fails with NotInNetwork.
             int ret = iServices.BeginGetLPTUNTActivity();
-            if (ret == (int)PMPServiceResultCodes.NotInNetwork)
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
             }
-            else if (ret == (int)PMPServiceResultCodes.CommandInProcess)
+            else if (ret == (int)PMPDataErrorStatus.CommandInProcess)
             {
                 iDialog.ShowLoading("获取学习活动信息");
             }

@@ -12,14 +12,6 @@ using XLabs.Forms.Behaviors;
 using Acr.XamForms.UserDialogs;
 using System.Reactive;
 
-using SI.BookReaders;
-using SI.BookReaders.Data;
-using SI.TTSDemo.Data;
-using SI.M2SelectChoiceTests;
-using SI.M2SelectChoiceTests.Data;
-using SI.M2SelectWriteTests.Data;
-using SI.Dictations.Data;
-using NortaTra.Common.LPT;
 using System.Collections.Generic;
 using DALRIDEX.Common;
 using NortaTra.Common.LPTSelection;
@@ -253,11 +245,11 @@ namespace DALRIDEX.ViewModel
                     iDialog.ShowLoading("Loading");
                 }
                 );
-                var errorCode = iServices.BeginGetLPT();
-                // An error code of -12 is shown with the network-connection message, and the
-                // loading indicator stays up with nothing here hiding it.
+                var errorCode = iServices.BeginGetLPT(false);
+                // An error code of -12 hides the loading indicator and shows the network-connection message.
                 if (errorCode == -12)
                 {
+                    iDialog.HideLoading();
                     iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
                 }
             }
@@ -382,7 +374,7 @@ namespace DALRIDEX.ViewModel
         private void PopulateJointedGroups()
         {
             List<PMPUserGroupJoinedDisplay> groups = new List<PMPUserGroupJoinedDisplay>();
-            int errorCode = iServices.BeginGetUserGroupsJoined(ref groups);
+            int errorCode = iServices.BeginGetUserGroupsJoined(out groups);
 
             if (errorCode == 0)
             {
@@ -454,7 +446,7 @@ namespace DALRIDEX.ViewModel
                 List<string> Titles = new List<string>();
                 // If the course titles come back at once (0), they are listed in an action sheet
                 // here; otherwise they may arrive later through GetUserGroupLPTEvent.
-                int errorCode = iServices.BeginGetUserGroupLPT(thisOne.GID, ref Titles);
+                int errorCode = iServices.BeginGetUserGroupLPT(thisOne.GID, out Titles);
                 if (errorCode == 0)
                 {
                     ActionSheetConfig a = new ActionSheetConfig();
@@ -501,7 +493,7 @@ namespace DALRIDEX.ViewModel
                         break;
                     }
                 }
-                int errorCode = iServices.BeginGetUserGroupLPT(GID, ref Titles);
+                int errorCode = iServices.BeginGetUserGroupLPT(GID, out Titles);
                 if (errorCode == 0)
                 {
                     ActionSheetConfig a = new ActionSheetConfig();

@@ -8,11 +8,6 @@ using NortaTra;
 using NortaTra.Infrastructure;
 using Acr.XamForms.UserDialogs;
 using DALRIDEX.Views;
-#if WINDOWS_UWP
-using XLabs.Core.Uwp.Serialization.Json;
-#else
-using XLabs.Core.Serialization.Json;
-#endif
 namespace DALRIDEX.ViewModel
 {
     [ViewType(typeof(LoginView))]
@@ -111,6 +106,7 @@ namespace DALRIDEX.ViewModel
         });
         if (iServices.BeginValidation(UserAccount, password) == -12)
         {
+            iDialog.HideLoading();
             iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
         }
     }
@@ -139,7 +135,7 @@ namespace DALRIDEX.ViewModel
         {
             iDialog.HideLoading();
         });
-        if (e.Code != (int)PMPServiceResultCodes.Successful)
+        if (e.Code != (int)PMPDataErrorStatus.Success)
         {
             iDialog.Alert(e.Message);
             AccountInfoWrong = true;
@@ -176,17 +172,17 @@ namespace DALRIDEX.ViewModel
             return;
         }
         int ret = iServices.IsUserAlive();
-        if (ret == (int)PMPServiceResultCodes.Successful)
+        if (ret == (int)PMPDataErrorStatus.Success)
         {
             Device.BeginInvokeOnMainThread(OnNavigateToViewModel);
         }
-        else if (ret == (int)PMPServiceResultCodes.LoginIDNotExist)
+        else if (ret == (int)PMPDataErrorStatus.LoginIDNotExist)
         {
             if (iServices.UserLoginOneTime == true)
                 return;
             OnRegisterNewUser();
         }
-        else if (ret == (int)PMPServiceResultCodes.NotInNetwork)
+        else if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
         {
             iDialog.Alert("请连接互联网,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
         }
@@ -205,12 +201,12 @@ namespace DALRIDEX.ViewModel
         {
             iDialog.HideLoading();
         });
-        if (e.Code == (int)PMPServiceResultCodes.Successful)
+        if (e.Code == (int)PMPDataErrorStatus.Success)
         {
             m_UserLogin = true;
             Device.BeginInvokeOnMainThread(OnNavigateToViewModel);
         }
-        else  if (e.Code == (int)PMPServiceResultCodes.InValidKey)
+        else  if (e.Code == (int)PMPDataErrorStatus.InValidKey)
         {
             if (m_ValidTimes < 3)
             {
@@ -247,7 +243,7 @@ namespace DALRIDEX.ViewModel
         if (m_isRegistering == true)
             return;
         m_isRegistering = true;
-        if (iServices.BeginRegisterNewUser(deviceID) == (int)PMPServiceResultCodes.NotInNetwork)
+        if (iServices.BeginRegisterNewUser(deviceID) == (int)PMPDataErrorStatus.NoNetworkAccess)
         {
             iDialog.HideLoading();
             iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");

@@ -132,7 +132,7 @@ namespace DALRIDEX.ViewModel
             PMPUserGroupDisplay groupApply = new PMPUserGroupDisplay();
             // On 0 the group details are shown on screen 1. On -12 a network alert is shown, and
             // any other code is ignored silently.
-            var retcode = iServices.BeginGetUserGroup(GroupCode,ref groupApply);
+            var retcode = iServices.BeginGetUserGroup(GroupCode,out groupApply);
             if (retcode == 0)
             {
                 // Screen is set before GroupApply, so screen 1 is already visible before its
