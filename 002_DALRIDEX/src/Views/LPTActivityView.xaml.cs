@@ -20,7 +20,6 @@ namespace DALRIDEX.Views
             InitializeComponent();
             // The banner is animated each time it receives an ad.
             abBanner.OnADReceived += OnADRefreshed;
-            SetAppEvent();
         }
         protected override void OnDisappearing()
         {
@@ -33,6 +32,7 @@ namespace DALRIDEX.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            SetAppEvent();
             // Refresh restarts whenever the page appears, which pairs with stopping it on
             // disappearing.
             abBanner.Refresh = true;//启动广告
