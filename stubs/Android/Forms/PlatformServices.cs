@@ -16,7 +16,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		public static readonly PlatformServices Instance = new PlatformServices();
 
-		readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+		readonly BlockingCollection<(Action action, bool quiet)> queue = new BlockingCollection<(Action, bool)>();
 		readonly Thread thread;
 		int pending;
 		long lastWork;
@@ -33,7 +33,7 @@ namespace Xamarin.Forms.Platform.Android
 		void Loop()
 		{
 			SynchronizationContext.SetSynchronizationContext(new UIContext(this));
-			foreach (var action in queue.GetConsumingEnumerable())
+			foreach (var (action, quiet) in queue.GetConsumingEnumerable())
 			{
 				try
 				{
@@ -43,7 +43,8 @@ namespace Xamarin.Forms.Platform.Android
 				{
 					if (Failed != null) Failed(e); else Console.Error.WriteLine(e);
 				}
-				lastWork = Environment.TickCount64;
+				if (!quiet)
+					lastWork = Environment.TickCount64;
 				Interlocked.Decrement(ref pending);
 			}
 		}
@@ -51,18 +52,24 @@ namespace Xamarin.Forms.Platform.Android
 		// True when the UI queue is empty and nothing ran for the settle time.
 		public bool IsIdle(int settleMs) => Volatile.Read(ref pending) == 0 && Environment.TickCount64 - Volatile.Read(ref lastWork) >= settleMs;
 
-		// Runs func on the UI thread and waits for it.
-		public T Invoke<T>(Func<T> func)
+		// Runs func on the UI thread and waits for it; quiet work (a look at the screen) does not count against the settle time.
+		public T Invoke<T>(Func<T> func, bool quiet = false)
 		{
 			if (!IsInvokeRequired)
 				return func();
 			var done = new TaskCompletionSource<T>();
-			BeginInvokeOnMainThread(() =>
+			Post(() =>
 			{
 				try { done.SetResult(func()); }
 				catch (Exception e) { done.SetException(e); }
-			});
+			}, quiet);
 			return done.Task.GetAwaiter().GetResult();
+		}
+
+		void Post(Action action, bool quiet)
+		{
+			Interlocked.Increment(ref pending);
+			queue.Add((action, quiet));
 		}
 
 		public bool IsInvokeRequired => Thread.CurrentThread != thread;
@@ -71,11 +78,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public OSAppTheme RequestedTheme => OSAppTheme.Light;
 
-		public void BeginInvokeOnMainThread(Action action)
-		{
-			Interlocked.Increment(ref pending);
-			queue.Add(action);
-		}
+		public void BeginInvokeOnMainThread(Action action) => Post(action, false);
 
 		public void StartTimer(TimeSpan interval, Func<bool> callback)
 		{
