@@ -5,6 +5,8 @@ using BRIDAVAN;
 using BRIDAVAN.Droid;
 using ComQQEAdsBanner;
 using Android.Widget;
+
+[assembly: ExportRenderer(typeof(BRIDAVANBanner), typeof(BRIDAVANBannerRenderer))]
 namespace BRIDAVAN.Droid
 {
 	public class BRIDAVANBannerRenderer : ViewRenderer<BRIDAVANBanner, BannerView>

@@ -5,6 +5,7 @@ using Android.Views;
 
 namespace ComQQEAdsInterstitial
 {
+#if INTERSTITIAL_LISTENER_HERE // the listener interface is built from IInterstitialADListener.cs, beside its invoker
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.qq.e.ads.interstitial']/interface[@name='InterstitialADListener']"
     [Register("com/qq/e/ads/interstitial/InterstitialADListener", "", "ComQQEAdsInterstitial.IInterstitialADListenerInvoker")]
 	public partial interface IInterstitialADListener : IJavaObject
@@ -39,6 +40,7 @@ namespace ComQQEAdsInterstitial
 		void OnNoAD(int p0);
 
 	}
+#endif
 
 	public sealed partial class NoADEventArgs : global::System.EventArgs
 	{

@@ -37,7 +37,7 @@ namespace ComQQECommNetRR
 
 		static IntPtr id_ctor_Ljava_lang_String_Lcom_qq_e_comm_net_rr_Request_Method_arrayB;
 		[Register (".ctor", "(Ljava/lang/String;Lcom/qq/e/comm/net/rr/Request$Method;[B)V", "")]
-		public unsafe PlainRequest (string p0, global::ComQQECommNetRR.AbstractRequest.RequestMethod p1, byte[] p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PlainRequest (string p0, global::ComQQECommNetRR.RequestMethod p1, byte[] p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means this peer is already bound to a Java object, so no second one
 			// is created.
