@@ -32,8 +32,8 @@ namespace Dictation
             Finished = 4,
         }
 
-        private IFFServices iServices;
-        private IUserDialogService iDialog;
+        protected IFFServices iServices;
+        protected IUserDialogService iDialog;
         private IGDTInterstitialService iAD;
 
         public DCTFavoriateViewModel()
@@ -220,7 +220,7 @@ namespace Dictation
             }
         }
 
-        private DictationData DCTData = new DictationData();
+        protected DictationData DCTData = new DictationData();
 
         public string DCTStateText
         {
@@ -279,7 +279,7 @@ namespace Dictation
             GetFavoriateDCT();
         }
 
-        private void GetFavoriateDCT()
+        protected virtual void GetFavoriateDCT()
         {
             // With no favourites only an alert is shown and the previous DCTData stays in place.
             if (iServices.DCTFavoriates.Count == 0)
@@ -416,7 +416,7 @@ namespace Dictation
             DictationInputed.Clear();
             UpdateDictationTextInputed();
         }
-        private void ProcessDCTData()
+        protected void ProcessDCTData()
         {
             
 
@@ -581,6 +581,10 @@ namespace Dictation
                         m_Dictation.StartTime, m_Dictation.Duration, m_Dictation.ToString());
 
             }
+            iServices.DCTSubmitSentenceResult(DCTData.GID, result);
+            // A sentence given up or helped by a hint goes into the favourites.
+            if (ResultType != 0)
+                iServices.DCTFavoirateADD(DCTData.GID);
         }
 
         private void GetDCTData()
@@ -589,7 +593,7 @@ namespace Dictation
             MoveNext();
             GetFavoriateDCT();
         }
-        private void MoveNext()
+        protected virtual void MoveNext()
         {
             if (iServices.DCTFavoriates.Count == 0)
                 return;
@@ -651,7 +655,7 @@ namespace Dictation
             try
             {
                 FFDictionaryWordResult result = new FFDictionaryWordResult();
-                int retCode = iServices.LookUpWord(tapedWord, ref result);
+                int retCode = iServices.LookUpWord(tapedWord, out result);
                 // -12 means no network connection. Results other than 0 and -12 show nothing.
                 if (retCode == -12)
                 {
@@ -806,7 +810,7 @@ namespace Dictation
             {
                 // A non-zero result returns without playing. Playback is tried again when
                 // GotVoiceEvent reports code 0.
-                var r = iServices.BeginGetVoices(DCTData.Sound, ref m_voice);
+                var r = iServices.BeginGetVoices(DCTData.Sound, out m_voice);
                 if (r != 0)
                     return;
                 await soundService.SetSoundDataAsync(m_voice.Voice);
@@ -839,7 +843,7 @@ namespace Dictation
                     if (m_dingCorrect.Voice == null)
                     {
                         Guid dingKey = new Guid("00000000-0000-0000-0000-111111111112");
-                        if (iServices.BeginGetVoices(dingKey, ref m_dingCorrect) != 0)
+                        if (iServices.BeginGetVoices(dingKey, out m_dingCorrect) != 0)
                         {
                             return;
                         }
@@ -857,7 +861,7 @@ namespace Dictation
                     if (m_dingWrong.Voice == null)
                     {
                         Guid dingKey = new Guid("00000000-0000-0000-0000-111111111111");
-                        if (iServices.BeginGetVoices(dingKey, ref m_dingWrong) != 0)
+                        if (iServices.BeginGetVoices(dingKey, out m_dingWrong) != 0)
                         {
                             return;
                         }

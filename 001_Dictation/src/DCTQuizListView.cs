@@ -100,7 +100,14 @@ namespace Dictation
         public int ListViewHeight
         {
             get { return m_ListViewHeight; }
-            set { this.SetProperty(ref m_ListViewHeight, value); }
+            set
+            {
+                if (m_ListViewHeight != value)
+                {
+                    m_ListViewHeight = value;
+                    RaisePropertyChanged("ListViewHeight");
+                }
+            }
         }
         
        
@@ -463,7 +470,7 @@ namespace Dictation
             for (; m_DownloadCunter < m_QuizzesInternal.Count; m_DownloadCunter++)
             {
                 SentenceVoice vo = new SentenceVoice();
-                var result = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].V, ref vo);
+                var result = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].V, out vo);
 
                 if (result == 0)
                 {
