@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
-using XLabs.Enums;
 using XLabs.Ioc;
 using XLabs.Forms.Mvvm;
 using Xamarin.Forms;

@@ -3,7 +3,6 @@ using NortaTra.Activities.DCT;
 using NortaTra.Infrastructure;
 using BRIDAVAN;
 using System;
-using XLabs.Enums;
 using XLabs.Ioc;
 using XLabs.Forms.Mvvm;
 using XLabs.Forms.Controls;
