@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
-using XLabs.Enums;
 using XLabs.Ioc;
 using XLabs.Forms.Mvvm;
 using Xamarin.Forms;
@@ -100,7 +99,14 @@ namespace Dictation
         public int ListViewHeight
         {
             get { return m_ListViewHeight; }
-            set { this.SetProperty(ref m_ListViewHeight, value); }
+            set
+            {
+                if (m_ListViewHeight != value)
+                {
+                    m_ListViewHeight = value;
+                    RaisePropertyChanged("ListViewHeight");
+                }
+            }
         }
         
        
@@ -463,7 +469,7 @@ namespace Dictation
             for (; m_DownloadCunter < m_QuizzesInternal.Count; m_DownloadCunter++)
             {
                 SentenceVoice vo = new SentenceVoice();
-                var result = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].V, ref vo);
+                var result = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].V, out vo);
 
                 if (result == 0)
                 {
