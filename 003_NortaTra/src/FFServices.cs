@@ -466,6 +466,7 @@ namespace NortaTra
         }
         void SaveNotificationInformation()
         {
+            CatchService.Set<string>("Notification", encryptionUtility.Encrypt(NotificationInformaiton.ToString(), "Notification"));
         }
         public event UserAliveEventHandler UserAliveEvent;
         #endregion

@@ -1,13 +1,11 @@
 using System;
-using System.Collections.Generic;
-using XLabs.Caching;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services;
 
 namespace DALRIDEX.Tests.Core
 {
-	/// <summary>Test fakes for the device and the cache FFServices is handed.</summary>
+	/// <summary>A device that is offline, so FFServices works from its cache and calls no service.</summary>
 	class FakeNetwork : INetwork
 	{
 		public NetworkStatus Status = NetworkStatus.NotReachable;
@@ -39,38 +37,6 @@ namespace DALRIDEX.Tests.Core
 			container.Register<IDevice>(device);
 			Resolver.SetResolver(container.GetResolver());
 			return device;
-		}
-	}
-
-	class MemoryCache : ISimpleCache
-	{
-		public readonly Dictionary<string, object> Items = new Dictionary<string, object>();
-
-		public T Get<T>(string key)
-		{
-			object value;
-			return this.Items.TryGetValue(key, out value) ? (T)value : default(T);
-		}
-
-		public bool Set<T>(string key, T value)
-		{
-			this.Items[key] = value;
-			return true;
-		}
-
-		public bool Add<T>(string key, T value)
-		{
-			if (this.Items.ContainsKey(key))
-			{
-				return false;
-			}
-			this.Items[key] = value;
-			return true;
-		}
-
-		public bool Remove(string key)
-		{
-			return this.Items.Remove(key);
 		}
 	}
 }

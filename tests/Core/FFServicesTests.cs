@@ -3,6 +3,7 @@ using NortaTra;
 using NortaTra.Common;
 using NortaTra.Infrastructure;
 using Utility.Droid.Base;
+using XLabs.Caching;
 using Xunit;
 
 namespace DALRIDEX.Tests.Core
@@ -12,14 +13,14 @@ namespace DALRIDEX.Tests.Core
 		static readonly Guid Session = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
 
 		/// <summary>Caches user 7 the way a sign-in leaves it: the user's JSON, encrypted under "UserInfo".</summary>
-		static void CacheUser(MemoryCache cache, int userID)
+		static void CacheUser(InMemorySimpleCache cache, int userID)
 		{
 			var user = new UserInfo();
 			user.SetUserInfo(userID, Session, "Ann", "", 1, LoginTypes.ByUserName, Guid.Empty);
 			cache.Set<string>("UserInfo", new EncryptionUtility().Encrypt(user.ToString(), "UserInfo"));
 		}
 
-		static FFServices SignedIn(MemoryCache cache, int userID)
+		static FFServices SignedIn(InMemorySimpleCache cache, int userID)
 		{
 			CacheUser(cache, userID);
 			var services = new FFServices(new EncryptionUtility(), cache);
@@ -32,7 +33,7 @@ namespace DALRIDEX.Tests.Core
 		public void SavedUserIsDecryptedBackWhenOffline()
 		{
 			FakeDevice.Register();
-			var cache = new MemoryCache();
+			var cache = new InMemorySimpleCache();
 			Assert.Equal((int)PMPDataErrorStatus.LoginIDNotExist, new FFServices(new EncryptionUtility(), cache).IsUserAlive());
 
 			CacheUser(cache, 7);
@@ -49,7 +50,7 @@ namespace DALRIDEX.Tests.Core
 		public void LastChosenPathUnitAndActivityAreKeptPerUser()
 		{
 			FakeDevice.Register();
-			var cache = new MemoryCache();
+			var cache = new InMemorySimpleCache();
 			var services = SignedIn(cache, 7);
 			services.Operation.LPTSelected(3);
 			services.Operation.UNTSelected(12);
