@@ -28,9 +28,10 @@ namespace Xamarin.Forms.Platform.Android
 		readonly List<Dialog> dialogs = new List<Dialog>();
 		List<(string verb, Action<string> act)> targets = new List<(string, Action<string>)>();
 
+		static readonly object subscriber = new object();
+
 		static FormsApplicationActivity()
 		{
-			var subscriber = new object();
 			MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, a) =>
 				Show(new Dialog(a.Title, a.Message, new[] { a.Accept, a.Cancel }, null, (i, text) => a.SetResult(i == 0 && a.Accept != null))));
 			MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (page, a) =>
