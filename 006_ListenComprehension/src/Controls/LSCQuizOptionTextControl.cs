@@ -293,9 +293,9 @@ namespace ListenComprehension.Controls
             for (int index = 0; index < Quiz.Quizzes.Count; index++)
             {
                 var brg = new BindableRadioGroup();
-                // Tag carries the question index, which brg_CheckedChanged parses back to know
+                // ClassId carries the question index, which brg_CheckedChanged parses back to know
                 // which answer to update.
-                brg.Tag = index;
+                brg.ClassId = index.ToString();
                 brg.ItemsSource = Quiz.Quizzes[index].Options.ToArray();
                 if (ShowExistingAnswer)
                 {
@@ -340,9 +340,9 @@ namespace ListenComprehension.Controls
             }
 
             int questionIndex;
-            // A Tag that does not parse as an integer means the question cannot be found, so the
+            // A group ClassId that does not parse as an integer means the question cannot be found, so the
             // change is ignored.
-            if (!int.TryParse(brg.Tag.ToString(), out questionIndex))
+            if (!int.TryParse(brg.Parent.ClassId, out questionIndex))
             {
                 return;
             }

@@ -82,9 +82,9 @@ namespace ListenComprehension.Controls
 
             foreach (var LSCAnswerInfo in Answers)
             {
-                // Only Accuracy results are checked against the key; any other result outside
-                // Unkown and Wrong is counted on neither side.
-                if (LSCAnswerInfo.Result == AnswerType.Accuracy)
+                // Only Answered results are checked against the key; any other result outside
+                // NoAnswerOrGiveUp and AnsweredWithTimeOut is counted on neither side.
+                if (LSCAnswerInfo.Result == AnswerType.Answered)
                 {
                     if (LSCAnswerInfo.Key == LSCAnswerInfo.UserAnswer)
                     {
@@ -97,8 +97,8 @@ namespace ListenComprehension.Controls
                 }
                 else
                 {
-                    if (LSCAnswerInfo.Result == AnswerType.Unkown ||
-                        LSCAnswerInfo.Result == AnswerType.Wrong)
+                    if (LSCAnswerInfo.Result == AnswerType.NoAnswerOrGiveUp ||
+                        LSCAnswerInfo.Result == AnswerType.AnsweredWithTimeOut)
                     {
                         wrongAnswerCount++;
                     }

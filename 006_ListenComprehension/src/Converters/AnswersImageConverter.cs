@@ -49,7 +49,7 @@ namespace ListenComprehension.Converters
             // agree for the same answers.
             foreach (var info in LSCAnswerInfos)
             {
-                if (info.Result == AnswerType.Accuracy)
+                if (info.Result == AnswerType.Answered)
                 {
                     if (info.Key == info.UserAnswer)
                     {
@@ -62,8 +62,8 @@ namespace ListenComprehension.Converters
                 }
                 else
                 {
-                    if (info.Result == AnswerType.Unkown ||
-                        info.Result == AnswerType.Wrong)
+                    if (info.Result == AnswerType.NoAnswerOrGiveUp ||
+                        info.Result == AnswerType.AnsweredWithTimeOut)
                     {
                         wrongAnswerCount++;
                     }

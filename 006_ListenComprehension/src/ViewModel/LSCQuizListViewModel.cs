@@ -622,9 +622,9 @@ namespace ListenComprehension.ViewModel
         private string m_ReportCorrect = string.Empty;
 
         /// <summary>
-        /// Counts every answer of every quiz in total. Both Wt and Nt answers count as completed,
-        /// but only correct Wt answers add to score, while correct answers of either kind add to
-        /// correct. Example: 10 answers, 6 Wt with 5 right and 2 Nt with 1 right give completed 80%
+        /// Counts every answer of every quiz in total. Both Answered and AnsweredWithTimeOut answers count as completed,
+        /// but only correct Answered answers add to score, while correct answers of either kind add to
+        /// correct. Example: 10 answers, 6 Answered with 5 right and 2 AnsweredWithTimeOut with 1 right give completed 80%
         /// (8/10), score 50% (5/10) and correct 60% (6/10).
         /// </summary>
         private void GetReoprt()
@@ -638,7 +638,7 @@ namespace ListenComprehension.ViewModel
                 foreach (var u in v.Answers)
                 {
                     total++;
-                    if (u.Result == AnswerType.Wt)
+                    if (u.Result == AnswerType.Answered)
                     {
                         completed++;
                         if (u.UserAnswer == u.Key)
@@ -647,7 +647,7 @@ namespace ListenComprehension.ViewModel
                             correct++;
                         }
                     }
-                    if (u.Result == AnswerType.Nt)
+                    if (u.Result == AnswerType.AnsweredWithTimeOut)
                     {
                         completed++;
                         if (u.UserAnswer == u.Key)
@@ -786,7 +786,7 @@ namespace ListenComprehension.ViewModel
         void StartQuiz()
         {
             List<SentenceVoice> voices = new List<SentenceVoice>();
-            int ret = iServices.BeginGetVoices(SelectedQuiz.AllVoice, ref voices);
+            int ret = iServices.BeginGetVoices(SelectedQuiz.AllVoice, out voices);
             if (ret == 0)
             {
                 NavigateToViewModel.Execute(this);
@@ -863,7 +863,7 @@ namespace ListenComprehension.ViewModel
             for (; m_DownloadCunter < m_QuizzesInternal.Count; m_DownloadCunter++)
             {
                 List<SentenceVoice> voices = new List<SentenceVoice>();
-                int ret = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].AllVoice, ref voices);
+                int ret = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].AllVoice, out voices);
                 if (ret == 0)
                 {
                     continue;

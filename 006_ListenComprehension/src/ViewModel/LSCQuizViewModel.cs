@@ -354,7 +354,7 @@ namespace ListenComprehension.ViewModel
             }
 
             List<SentenceVoice> v = new List<SentenceVoice>();
-            int code = iServices.BeginGetVoices(Quiz.AllVoice, ref v);
+            int code = iServices.BeginGetVoices(Quiz.AllVoice, out v);
             if (code == -12)
             {
                 iDialog.Alert("请连接互联网,需要从服务器下载提问信息,晨星工作室会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
@@ -559,7 +559,7 @@ namespace ListenComprehension.ViewModel
         {
             Guid g = new Guid("00000000-0000-0000-0000-111111111111");
             SentenceVoice v = new SentenceVoice();
-            int code = iServices.BeginGetVoices(g, ref v);
+            int code = iServices.BeginGetVoices(g, out v);
 
             if (code == 0)
             {
@@ -755,11 +755,11 @@ namespace ListenComprehension.ViewModel
             // Any other state leaves Result as CurrentQuiz already had it.
             if (m_WorkingState == LSCWorkingStates.AnsweringQuiz)
             {
-                CurrentQuiz.Answers[0].Result = AnswerType.RightWrongAnsweredQuestion;
+                CurrentQuiz.Answers[0].Result = AnswerType.Answered;
             }
             else if (m_WorkingState == LSCWorkingStates.AnsweringTimeOut)
             {
-                CurrentQuiz.Answers[0].Result = AnswerType.TimeoutNotAnsweredQestion;
+                CurrentQuiz.Answers[0].Result = AnswerType.AnsweredWithTimeOut;
             }
             // Results are written back into the whole quiz by question index before moving on or
             // saving.
@@ -1046,7 +1046,7 @@ namespace ListenComprehension.ViewModel
         {
             EventPattern<object, object> ep = arg as EventPattern<object, object>;
             VTSWordOperationEventArgs e = ep.EventArgs as VTSWordOperationEventArgs;
-            if (e.Operation == VTSWordOperations.PlayVTS)
+            if (e.Operation == VTSWordOperations.Selected)
             {
                 if (m_CurrentPlayingSentenceGID == MainVoice.GID)
                 {

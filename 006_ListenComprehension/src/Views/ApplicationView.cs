@@ -3,8 +3,6 @@ using Xamarin.Forms;
 using XLabs.Forms.Mvvm;
 using XLabs.Ioc;
 using XLabs.Platform.Services;
-using ListenComprehension.Interface;
-using ListenComprehension.Repositories;
 using NortaTra;
 using NortaTra.Infrastructure;
 using Acr.UserDialogs;
