@@ -5,7 +5,6 @@ using XLabs.Ioc;
 using XLabs.Platform.Services;
 using NortaTra;
 using NortaTra.Infrastructure;
-using Acr.UserDialogs;
 using ListenComprehension.Views;
 using BRIDAVAN;
 

@@ -1,0 +1,81 @@
+// Stand-in for XLabs.Forms.Behaviors' gesture interests (XLabs is not served): the gestures a view's XAML asks for, and the commands they run.
+using System.Collections.ObjectModel;
+using Xamarin.Forms;
+
+namespace XLabs.Forms.Behaviors
+{
+	public enum GestureType
+	{
+		SingleTap,
+		LongPress
+	}
+
+	/// <summary>One gesture a view listens for; it binds against the view's BindingContext.</summary>
+	public class GestureInterest : BindableObject
+	{
+		public static readonly BindableProperty GestureCommandProperty =
+			BindableProperty.Create("GestureCommand", typeof(IGesture), typeof(GestureInterest), null);
+
+		public GestureType GestureType { get; set; }
+
+		public IGesture GestureCommand
+		{
+			get { return (IGesture)GetValue(GestureCommandProperty); }
+			set { SetValue(GestureCommandProperty, value); }
+		}
+
+		public object GestureParameter { get; set; }
+
+		/// <summary>What the platform's gesture recogniser does when it sees this gesture.</summary>
+		public void Raise()
+		{
+			GestureCommand?.Execute(new GestureResult(), GestureParameter);
+		}
+	}
+
+	public class GestureCollection : ObservableCollection<GestureInterest>
+	{
+	}
+
+	/// <summary>
+	/// The Interests attached property. A single tap reaches its command through a Forms tap
+	/// recogniser, as a tap on the screen does.
+	/// </summary>
+	public static class Gestures
+	{
+		public static readonly BindableProperty InterestsProperty =
+			BindableProperty.CreateAttached("Interests", typeof(GestureCollection), typeof(Gestures), null, propertyChanged: OnInterestsChanged);
+
+		public static GestureCollection GetInterests(BindableObject view)
+		{
+			return (GestureCollection)view.GetValue(InterestsProperty);
+		}
+
+		public static void SetInterests(BindableObject view, GestureCollection value)
+		{
+			view.SetValue(InterestsProperty, value);
+		}
+
+		static void OnInterestsChanged(BindableObject bindable, object oldValue, object newValue)
+		{
+			var view = bindable as View;
+			var interests = newValue as GestureCollection;
+			if (view == null || interests == null)
+				return;
+			foreach (var interest in interests)
+			{
+				interest.BindingContext = view.BindingContext;
+				if (interest.GestureType == GestureType.SingleTap)
+				{
+					var tapped = interest;
+					view.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(tapped.Raise) });
+				}
+			}
+			view.BindingContextChanged += (s, e) =>
+			{
+				foreach (var interest in interests)
+					interest.BindingContext = view.BindingContext;
+			};
+		}
+	}
+}
