@@ -11,7 +11,6 @@ using XLabs.Forms.Mvvm;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services;
-using XLabs.Platform.Services.Media;
 
 using Acr.XamForms.UserDialogs;
 
@@ -19,7 +18,6 @@ using NortaTra;
 using NortaTra.Activities.LSC;
 using NortaTra.Common;
 using XLabs.Forms.Behaviors;
-using XLabs.Platform.Services.Geolocation;
 using System.Reactive.Linq;
 using System.Reactive;
 using XLabs.Forms.Services;
