@@ -21,14 +21,13 @@ namespace Xamarin.Forms.Platform.Android
 		static FormsApplicationActivity current;
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
 		static readonly ConditionalWeakTable<VisualElement, object> created = new ConditionalWeakTable<VisualElement, object>();
+		static readonly object subscriber = new object();
 
 		Application application;
 		Page shown;
 		readonly HashSet<Page> watched = new HashSet<Page>();
 		readonly List<Dialog> dialogs = new List<Dialog>();
 		List<(string verb, Action<string> act)> targets = new List<(string, Action<string>)>();
-
-		static readonly object subscriber = new object();
 
 		static FormsApplicationActivity()
 		{
@@ -80,7 +79,7 @@ namespace Xamarin.Forms.Platform.Android
 				string printed = null;
 				while (true)
 				{
-					if (Idle())
+					if (PlatformServices.Instance.IsIdle(SettleMilliseconds))
 						Print(output, ref printed);
 					var more = lines.TryTake(out var command, 100);
 					if (!more && !lines.IsCompleted)
