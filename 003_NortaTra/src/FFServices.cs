@@ -36,7 +36,7 @@ namespace NortaTra
         private const string AppChannel = "myapp";
         private object thisLock = new object();
 
-        private BRANELOR001Client proxy = new BRANELOR001Client(new BasicHttpBinding(), new EndpointAddress("http://www.learning-service.example/201410PMPService/Service1.svc"));
+        private BRANELOR001Client proxy = new BRANELOR001Client(new BasicHttpBinding(), new EndpointAddress(Environment.GetEnvironmentVariable("DALRIDEX_SERVICE_URL") ?? "http://www.learning-service.example/201410PMPService/Service1.svc"));
 
         public FFServices(IEncryptionUtility encryptionUtility, ISimpleCache catchService)
         {
