@@ -6,19 +6,20 @@ using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Text.Json.Nodes;
+using NortaTra.Infrastructure;
 using NortaTra.ServiceReference1;
 
 namespace LearningService
 {
     public class Learning
     {
-        public const int Success = 0;
+        public const int Success = (int)PMPDataErrorStatus.Success;
         public const int NotFound = -1;
         public const int Duplicate = -2;
         public const int SessionInvalid = -4;
-        public const int SignatureRefused = -5;
-        public const int VersionRefused = -6;
-        public const int InvalidParameter = -10;
+        public const int SignatureRefused = (int)PMPDataErrorStatus.InValidKey;
+        public const int VersionRefused = Constants.RESULT_NoSupport;
+        public const int InvalidParameter = Constants.RESULT_InvalideParameter;
         public const string WrongAccount = "用户名或密码错误";
         public const string SignatureMessage = "签名验证失败，请重新登录";
 
@@ -737,7 +738,7 @@ namespace LearningService
                     return new MSC2QuizAnswerSave() { ID = a.ID, Result = Result(InvalidParameter, "没有这个题目") };
                 }
                 bool correct = a.A == (int)quiz["Quiz"]["O"]["Key"];
-                Save(user.UserID, act, "msc2:" + a.ID, new Answer() { Correct = correct, Score = correct ? 100 : 0, Duration = a.D, Favourite = a.F });
+                Save(user.UserID, act, "msc2:" + a.ID, new Answer() { Correct = correct, Score = Math.Max(0, Math.Min(100, a.S)), Duration = a.D, Favourite = a.F });
                 return new MSC2QuizAnswerSave() { ID = a.ID, Result = Ok() };
             }).ToArray();
             r.Result = Ok();
