@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using DALRIDEX.Tests.Core;
 using LearningService;
 using NortaTra;
 using NortaTra.Activities.DCT;
@@ -13,7 +12,9 @@ using NortaTra.Common;
 using NortaTra.Infrastructure;
 using Utility.Base;
 using Utility.Droid.Base;
-using XLabs.Platform.Services;
+using XLabs.Caching;
+using XLabs.Ioc;
+using XLabs.Platform.Device;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -64,12 +65,14 @@ namespace DALRIDEX.Tests.Service
 		}
 
 		/// <summary>Registers a new device user; FFServices then logs in with the credentials the server issued.</summary>
-		static FFServices SignedIn(MemoryCache cache = null, IEncryptionUtility encryption = null)
+		static FFServices SignedIn(InMemorySimpleCache cache = null, IEncryptionUtility encryption = null)
 		{
 			Device.PlatformServices = DispatchProxy.Create<IPlatformServices, AndroidPlatform>();
-			FakeDevice.Register().FakeNetwork.Status = NetworkStatus.ReachableViaWiFiNetwork;
+			var container = new SimpleContainer();
+			container.Register<IDevice>(new AndroidDevice());
+			Resolver.SetResolver(container.GetResolver());
 			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
-			var services = new FFServices(encryption ?? new EncryptionUtility(), cache ?? new MemoryCache());
+			var services = new FFServices(encryption ?? new EncryptionUtility(), cache ?? new InMemorySimpleCache());
 			var login = new Events();
 			services.UserValidateEvent += login.On;
 			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
@@ -97,7 +100,7 @@ namespace DALRIDEX.Tests.Service
 		[Fact]
 		public void AccountRegistersLogsInStaysAliveAndRefusesAWrongPassword()
 		{
-			var cache = new MemoryCache();
+			var cache = new InMemorySimpleCache();
 			var services = SignedIn(cache);
 			var account = Host.Service.Accounts[services.Student.UserID];
 			Assert.InRange(account.UserName.Length, 4, 16);
