@@ -225,7 +225,7 @@ namespace Xamarin.Forms.Platform.Android
 					foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
 						tap.SendTapped(view);
 				});
-			else if (element is Label label && labels && !string.IsNullOrEmpty(label.Text ?? label.FormattedText?.ToString()))
+			else if (element is Label label && labels && !string.IsNullOrWhiteSpace(label.Text ?? label.FormattedText?.ToString()))
 				text.AppendLine(label.Text ?? label.FormattedText.ToString());
 			switch (element)
 			{
@@ -264,7 +264,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			if (element == null || element is VisualElement ve && !ve.IsVisible)
 				yield break;
-			if (element is Label label && !string.IsNullOrEmpty(label.Text))
+			if (element is Label label && !string.IsNullOrWhiteSpace(label.Text))
 				yield return label.Text;
 			foreach (var child in ((IElementController)element).LogicalChildren)
 				foreach (var text in Labels(child))
