@@ -5,14 +5,11 @@ namespace ReadingBookVTS
     using XLabs.Forms.Behaviors;
     using XLabs.Forms.Controls;
 
-    public class VTSWordControlNew : GesturesContentView
+    public partial class VTSWordControlNew : GesturesContentView
     {
         #region Variables
 
         private Xamarin.Forms.Color preColor;
-
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-private Xamarin.Forms.Label vtsWord;
 
         #endregion
 
@@ -158,11 +155,5 @@ private Xamarin.Forms.Label vtsWord;
             }
         }
         #endregion
-        
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-private void InitializeComponent() {
-            Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(VTSWordControlNew));
-            vtsWord = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.Label>(this, "vtsWord");
-        }
     }
 }

@@ -225,7 +225,7 @@ namespace ReadingBookVTS.Common
             foreach (var p in PictureBank)
             {
                     p.DownloadNum++;
-                    p.State = DownloadState.Fail;
+                    p.State = DownloadState.Failure;
             }
         }
 
@@ -247,7 +247,7 @@ namespace ReadingBookVTS.Common
             int maxover = 0;
             foreach (var p in PictureBank)
             {
-                if (p.State != DownloadState.OK)
+                if (p.State != DownloadState.Downloaded)
                 {
                     if (maxover < p.DownloadNum)
                         maxover = p.DownloadNum;
@@ -281,7 +281,7 @@ namespace ReadingBookVTS.Common
 
                 foreach (var p in PictureBank)
                 {
-                    if (p.State != DownloadState.OK)
+                    if (p.State != DownloadState.Downloaded)
                         return true;
                 }
 
@@ -343,7 +343,7 @@ namespace ReadingBookVTS.Common
         {
             PictureID = pic;
             DownloadNum = 0;
-            State = DownloadState.NotStart;
+            State = DownloadState.WaitingForDownload;
         }
         public RBKVTSPictureState() { }
         public Guid PictureID

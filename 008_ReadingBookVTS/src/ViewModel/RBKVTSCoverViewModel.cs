@@ -150,7 +150,7 @@ namespace ReadingBookVTS.ViewModel
             // Gestures stay blocked until a known code comes back; any other code leaves them
             // blocked until GotQuizPictureEvent calls this method again.
             m_NoGesture = true;
-            int ret = iServices.BeginGetPicture(Book.TitlePic, ref temp);
+            int ret = iServices.BeginGetPicture(Book.TitlePic, out temp);
             if (ret == -12)
             {
                 m_NoGesture = false;
@@ -175,7 +175,7 @@ namespace ReadingBookVTS.ViewModel
                 NortaTra.Activities.RBKVTS.RBKVTSData data = new NortaTra.Activities.RBKVTS.RBKVTSData();
                 // Quiz data is requested only after the cover arrives; only a -12 result here
                 // shows an alert.
-                ret = iServices.BeginGetRBKVTSQuiz(ref data, -1);
+                ret = iServices.BeginGetRBKVTSQuiz(out data, -1);
                 if (ret == -12)
                 {
                     iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");

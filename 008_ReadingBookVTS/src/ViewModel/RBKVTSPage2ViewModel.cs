@@ -181,12 +181,21 @@ namespace ReadingBookVTS.ViewModel
             iServices.GotQuizPictureEvent += iServices_GotQuizPictureEvent;
             iServices.GotVoiceEvent += iServices_GotVoiceEvent;
             iServices.DictionaryWordLookUpEvent += iServices_DictionaryWordLookUpEvent;
+            iServices.GotRBKVTSTextEvent += iServices_GotRBKVTSTextEvent;
+            ShowBook();
+        }
+
+        /// <summary>
+        /// Also run again by GotRBKVTSTextEvent when the book's text was still downloading.
+        /// </summary>
+        void ShowBook()
+        {
             Book = iServices.RBKVTSCurrentBook;
             var rd = new NortaTra.Activities.RBKVTS.RBKVTSData();                     
             // An index of -1 is passed together with an empty RBKVTSData. On any non-zero result
-            // the page stays empty and no help or ad is shown.
-            var ret = iServices.BeginGetRBKVTSQuiz(ref rd, -1);
-            if (ret == (int) XError.NeedNetwork)
+            // the page stays empty and no help or ad is shown; after -2 the text event comes back here.
+            var ret = iServices.BeginGetRBKVTSQuiz(out rd, -1);
+            if (ret == (int) PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return;
@@ -221,6 +230,7 @@ namespace ReadingBookVTS.ViewModel
             iServices.GotQuizPictureEvent -= iServices_GotQuizPictureEvent;
             iServices.GotVoiceEvent -= iServices_GotVoiceEvent;
             iServices.DictionaryWordLookUpEvent -= iServices_DictionaryWordLookUpEvent;
+            iServices.GotRBKVTSTextEvent -= iServices_GotRBKVTSTextEvent;
             MessagingCenter.Unsubscribe<RBKVTSPage2View>(this, "Help");
             base.OnViewDisappearing();
 
@@ -276,13 +286,13 @@ namespace ReadingBookVTS.ViewModel
             if (this.Pages.CurrentPage == null) return;
             if (this.Pages.CurrentPage.PictureID == Guid.Empty) return;
             m_NoGesture = true;
-            int ret = iServices.BeginGetPicture(Pages.CurrentPage.PictureID, ref temp);
-            if (ret == (int)XError.NeedNetwork)
+            int ret = iServices.BeginGetPicture(Pages.CurrentPage.PictureID, out temp);
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 m_NoGesture = false;
             }
-            else if (ret == (int)XError.TooManyRequest)
+            else if (ret == (int)PMPDataErrorStatus.Image_GettingPicture)
             {
                 iDialog.Alert("服务器忙，请稍侯再试！", null, "OK");
                 m_NoGesture = false;
@@ -318,13 +328,13 @@ namespace ReadingBookVTS.ViewModel
         {
             SentenceVoice voice = new SentenceVoice();
             m_NoGesture = true;
-            int ret = iServices.BeginGetVoices(Pages.CurrentPage.VoiceID, ref voice);
-            if (ret == (int)XError.NeedNetwork)
+            int ret = iServices.BeginGetVoices(Pages.CurrentPage.VoiceID, out voice);
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 m_NoGesture = false;
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
             }
-            else if (ret == (int)XError.TooManyRequest)
+            else if (ret == (int)PMPDataErrorStatus.Image_GettingPicture)
             {
                 m_NoGesture = false;
                 iDialog.Alert("服务器忙，请稍候再试", null, "OK");
@@ -398,6 +408,12 @@ namespace ReadingBookVTS.ViewModel
             BeginGetPagePicture();
         }
 
+        void iServices_GotRBKVTSTextEvent(object sender, PMPEventArgs e)
+        {
+            if (e.Code == 0 && Pages.CurrentPage == null)
+                Device.BeginInvokeOnMainThread(ShowBook);
+        }
+
         void iServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
             BeginPlayPageVoice();
@@ -427,8 +443,8 @@ namespace ReadingBookVTS.ViewModel
                 m_SentenceSelected = wordOperation.Word.SentenceID;
                 m_SentenceEnd = wordOperation.Word.End;
                 if (!m_voiceConfiged) await SetVoice();
-                // With subtitles the seek uses the word's start time in milliseconds, and the End
-                // marker stops playback. Without them, the sentence id is passed on as a position.
+                // Seeks to the start of the word's sentence, in milliseconds; with subtitles the End
+                // marker stops playback.
                 if (soundService.WithSubtitle)
                 {
                     await soundService.GoToAsync((int)wordOperation.Word.Start.TotalMilliseconds);
@@ -436,7 +452,7 @@ namespace ReadingBookVTS.ViewModel
                 }
                 else
                 {
-                    await PlayVoice(m_SentenceSelected);
+                    await PlayVoice((int)wordOperation.Word.Start.TotalMilliseconds);
                 }
             }
             else if (wordOperation.Operation == VTSWordOperations.LongPressed)
@@ -454,13 +470,13 @@ namespace ReadingBookVTS.ViewModel
         private void LookUpWord(string tapedWord)
         {
             FFDictionaryWordResult result = new FFDictionaryWordResult();
-            var ret = iServices.LookUpWord(tapedWord, ref result);
-            if (ret == (int)XError.NeedNetwork)
+            var ret = iServices.LookUpWord(tapedWord, out result);
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接网络,连网后才能查询字典", null, "OK");
                 return;
             }
-            if (ret == (int)XError.Success)
+            if (ret == (int)PMPDataErrorStatus.Success)
             {
                 ActionSheetConfig cfg = new ActionSheetConfig().SetTitle(result.WordSearch);
                 if (result.Explainations.Count > 0)
