@@ -4,6 +4,7 @@ namespace ReadingBookVTS
     using ReadingBookVTS.Controls;
     using XLabs.Forms.Behaviors;
     using XLabs.Forms.Controls;
+    using Xamarin.Forms;
 
     public partial class VTSWordControlNew : GesturesContentView
     {

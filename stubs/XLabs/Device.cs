@@ -26,6 +26,9 @@ namespace XLabs.Platform.Device
 		string FirmwareVersion { get; }
 
 		string Manufacturer { get; }
+
+		/// <summary>The device's files; none of the callers reads them.</summary>
+		XLabs.Platform.Services.IO.IFileManager FileManager { get { return null; } }
 	}
 
 	public static class DisplayExtensions

@@ -7,7 +7,8 @@ namespace XLabs.Forms.Behaviors
 	public enum GestureType
 	{
 		SingleTap,
-		LongPress
+		LongPress,
+		Swipe
 	}
 
 	/// <summary>One gesture a view listens for; it binds against the view's BindingContext.</summary>
@@ -25,6 +26,9 @@ namespace XLabs.Forms.Behaviors
 		}
 
 		public object GestureParameter { get; set; }
+
+		/// <summary>The way a swipe goes.</summary>
+		public SwipeDirection Direction { get; set; }
 
 		/// <summary>What the platform's gesture recogniser does when it sees this gesture.</summary>
 		public void Raise()
@@ -69,6 +73,11 @@ namespace XLabs.Forms.Behaviors
 				{
 					var tapped = interest;
 					view.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(tapped.Raise) });
+				}
+				if (interest.GestureType == GestureType.Swipe)
+				{
+					var swiped = interest;
+					view.GestureRecognizers.Add(new SwipeGestureRecognizer { Direction = swiped.Direction, Command = new Command(swiped.Raise) });
 				}
 			}
 			view.BindingContextChanged += (s, e) =>
