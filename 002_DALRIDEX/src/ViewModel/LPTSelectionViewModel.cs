@@ -297,6 +297,7 @@ namespace DALRIDEX.ViewModel
                         iDialog.Alert("新版本已经发布，请更新！", "提示", "OK");
                     else
                         iDialog.Alert(iServices.NotificationInformaiton.Text);
+                    iServices.NotificationInformaiton.DisplayNow = false;
                 }
             }
             );
