@@ -3,11 +3,8 @@ using Xamarin.Forms;
 using XLabs.Forms.Mvvm;
 using XLabs.Ioc;
 using XLabs.Platform.Services;
-using ListenComprehension.Interface;
-using ListenComprehension.Repositories;
 using NortaTra;
 using NortaTra.Infrastructure;
-using Acr.UserDialogs;
 using ListenComprehension.Views;
 using BRIDAVAN;
 
