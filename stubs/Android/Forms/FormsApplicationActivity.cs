@@ -21,14 +21,13 @@ namespace Xamarin.Forms.Platform.Android
 		static FormsApplicationActivity current;
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
 		static readonly ConditionalWeakTable<VisualElement, object> created = new ConditionalWeakTable<VisualElement, object>();
+		static readonly object subscriber = new object();
 
 		Application application;
 		Page shown;
 		readonly HashSet<Page> watched = new HashSet<Page>();
 		readonly List<Dialog> dialogs = new List<Dialog>();
 		List<(string verb, Action<string> act)> targets = new List<(string, Action<string>)>();
-
-		static readonly object subscriber = new object();
 
 		static FormsApplicationActivity()
 		{
@@ -80,7 +79,7 @@ namespace Xamarin.Forms.Platform.Android
 				string printed = null;
 				while (true)
 				{
-					if (Idle())
+					if (PlatformServices.Instance.IsIdle(SettleMilliseconds))
 						Print(output, ref printed);
 					var more = lines.TryTake(out var command, 100);
 					if (!more && !lines.IsCompleted)
@@ -226,7 +225,7 @@ namespace Xamarin.Forms.Platform.Android
 					foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
 						tap.SendTapped(view);
 				});
-			else if (element is Label label && labels && !string.IsNullOrEmpty(label.Text ?? label.FormattedText?.ToString()))
+			else if (element is Label label && labels && !string.IsNullOrWhiteSpace(label.Text ?? label.FormattedText?.ToString()))
 				text.AppendLine(label.Text ?? label.FormattedText.ToString());
 			switch (element)
 			{
@@ -265,7 +264,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			if (element == null || element is VisualElement ve && !ve.IsVisible)
 				yield break;
-			if (element is Label label && !string.IsNullOrEmpty(label.Text))
+			if (element is Label label && !string.IsNullOrWhiteSpace(label.Text))
 				yield return label.Text;
 			foreach (var child in ((IElementController)element).LogicalChildren)
 				foreach (var text in Labels(child))
