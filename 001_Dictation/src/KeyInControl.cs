@@ -6,20 +6,38 @@ namespace Dictation
 {
     /// <summary>
     /// A text box that reports each key as KeyInEvent: a typed character, "\u0008" for each one
-    /// deleted, and "\r" for the return key.
+    /// deleted, and "\r" for the return key or for leaving the box in the middle of a word. A
+    /// finished entry is cleared, so the next one starts a new word.
     /// </summary>
     public class KeyInControl : Entry
     {
         public event KeyInEventHandler KeyInEvent;
+        private bool clearing;
 
         public KeyInControl()
         {
             TextChanged += OnTextChanged;
-            Completed += (sender, e) => RaiseKeyIn("\r");
+            Completed += (sender, e) => EndEntry(true);
+            Unfocused += (sender, e) => EndEntry(!string.IsNullOrEmpty(Text) && !Text.EndsWith(" "));
+        }
+
+        private void EndEntry(bool endWord)
+        {
+            if (endWord)
+            {
+                RaiseKeyIn("\r");
+            }
+            clearing = true;
+            Text = string.Empty;
+            clearing = false;
         }
 
         private void OnTextChanged(object sender, TextChangedEventArgs e)
         {
+            if (clearing)
+            {
+                return;
+            }
             string before = e.OldTextValue ?? string.Empty;
             string after = e.NewTextValue ?? string.Empty;
             int same = 0;
