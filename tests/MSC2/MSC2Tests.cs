@@ -1,0 +1,165 @@
+using System;
+using System.Linq;
+using System.Reactive;
+using System.Threading;
+using Acr.XamForms.UserDialogs;
+using LearningService;
+using MulitSelectChoiceTest;
+using NortaTra;
+using NortaTra.Infrastructure;
+using Utility.Droid.Base;
+using XLabs.Caching;
+using XLabs.Forms.Mvvm;
+using XLabs.Ioc;
+using XLabs.Platform.Device;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace DALRIDEX.Tests.MSC2
+{
+	/// <summary>The MSC2 screens on the UI thread of the host's platform services, against the learning service stand-in.</summary>
+	public class MSC2Tests
+	{
+		static readonly LearningServiceHost Host = StartHost();
+
+		static LearningServiceHost StartHost()
+		{
+			var host = new LearningServiceHost();
+			host.Start();
+			return host;
+		}
+
+		FFServices services;
+		NavigationPage screen;
+
+		/// <summary>A new user signs in and opens the single choice activity of the seed, as LPTActivityViewModel does.</summary>
+		MSC2QuizListViewModel OpenActivity()
+		{
+			Forms.Init(new global::Android.App.Activity(), null);
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
+			var container = new SimpleContainer();
+			container.Register<IDevice>(new AndroidDevice());
+			Resolver.SetResolver(container.GetResolver());
+			services = new FFServices(new EncryptionUtility(), new InMemorySimpleCache());
+			container.Register<IFFServices>(services);
+			container.Register<IUserDialogService>(new UserDialogService());
+			ViewFactory.Register(typeof(MSC2QuizListView), typeof(MSC2QuizListViewModel));
+			ViewFactory.Register(typeof(MSC2QuizView), typeof(MSC2QuizViewModel));
+
+			var login = new AutoResetEvent(false);
+			services.UserValidateEvent += (s, e) => login.Set();
+			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
+			Assert.True(login.WaitOne(30000));
+			services.Operation.LPTSelected(1);
+			services.Operation.UNTSelected(11);
+			services.Operation.ACTSelected(103);
+			services.PMPNavigationLevel = 2;
+			screen = UI(() => new NavigationPage(ViewFactory.CreatePage<MSC2QuizListViewModel>()));
+			new Phone(UI(() => new Application() { MainPage = screen }));
+			return UI(() => (MSC2QuizListViewModel)screen.CurrentPage.BindingContext);
+		}
+
+		/// <summary>The host's screen: the page on top appears and the one it covers disappears.</summary>
+		class Phone : FormsApplicationActivity
+		{
+			public Phone(Application application)
+			{
+				LoadApplication(application);
+			}
+		}
+
+		static T UI<T>(Func<T> func)
+		{
+			return PlatformServices.Instance.Invoke(func);
+		}
+
+		static void Until(Func<bool> condition)
+		{
+			for (int i = 0; i < 300 && !UI(condition); i++)
+			{
+				Thread.Sleep(100);
+			}
+			Assert.True(UI(condition), "not reached within 30 s");
+		}
+
+		static void Tap(Command command, object item)
+		{
+			UI(() => { command.Execute(new EventPattern<object, object>(null, new ItemTappedEventArgs(null, item))); return 0; });
+		}
+
+		/// <summary>Taps a quiz of the loaded list and returns the quiz screen it opens.</summary>
+		MSC2QuizViewModel OpenQuiz(int index)
+		{
+			var list = OpenActivity();
+			Until(() => list.Quizzes.Count == 2);
+			Tap(list.TappedCommand, list.Quizzes[index]);
+			Until(() => screen.CurrentPage.BindingContext is MSC2QuizViewModel);
+			var quiz = UI(() => (MSC2QuizViewModel)screen.CurrentPage.BindingContext);
+			Assert.NotNull(UI(() => quiz.Quiz));
+			return quiz;
+		}
+
+		static void Answer(MSC2QuizViewModel quiz, bool correct)
+		{
+			Tap(quiz.OptionSelectedCommand, quiz.Options.First(o => o.isCorrect == correct));
+		}
+
+		[Fact]
+		public void AnMSC2ActivityListsItsQuizzes()
+		{
+			var list = OpenActivity();
+			Until(() => list.Quizzes.Count == 2);
+			Assert.Equal(new[] { " I ___ a student.", " They ___ my friends." }, UI(() => list.Quizzes.Select(q => q.Q).ToArray()));
+		}
+
+		[Fact]
+		public void ARightAndAWrongAnswerShowTheirResults()
+		{
+			var quiz = OpenQuiz(0);
+			Assert.Equal("I ______ a student. ", quiz.QuizText);
+			Answer(quiz, true);
+			Assert.Equal("正确", quiz.Result);
+			Assert.Equal(1, services.MSC2Quizzes[0].S);
+
+			UI(() => { quiz.NextCommand.Execute(null); return 0; });
+			Answer(quiz, false);
+			Assert.Equal("错误，正确答案：are", quiz.Result);
+			Assert.Equal(2, services.MSC2Quizzes[1].S);
+			Assert.True(quiz.Favoriated);
+		}
+
+		[Fact]
+		public void NextGoesOnAndAfterTheLastBackToTheList()
+		{
+			var quiz = OpenQuiz(0);
+			UI(() => { quiz.NextCommand.Execute(null); return 0; });
+			Assert.Equal("They ______ my friends. ", quiz.QuizText);
+			Assert.Equal(1, quiz.Quiz.DisplaySequence);
+			UI(() => { quiz.NextCommand.Execute(null); return 0; });
+			Until(() => screen.CurrentPage.BindingContext is MSC2QuizListViewModel);
+		}
+
+		[Fact]
+		public void AnswersAreSavedWhenTheQuizCloses()
+		{
+			var quiz = OpenQuiz(0);
+			Answer(quiz, true);
+			UI(() => screen.PopAsync());
+			string key = services.Student.UserID + "/103/msc2:1";
+			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
+			Assert.True(Host.Service.Answers[key].Correct);
+			Assert.Equal(100, Host.Service.Answers[key].Score);
+		}
+
+		[Fact]
+		public void AQuizIsAddedToTheFavouritesAndRemoved()
+		{
+			var quiz = OpenQuiz(1);
+			UI(() => quiz.Favoriated = true);
+			Assert.Equal(quiz.Quiz.GID, Assert.Single(services.MSC2Favoriates).G);
+			UI(() => quiz.Favoriated = false);
+			Assert.Empty(services.MSC2Favoriates);
+		}
+	}
+}
