@@ -16,14 +16,6 @@ namespace MulitSelectChoiceTest
         {
             InitializeComponent();
         }
-
-        /// <summary>
-        /// Hands the tap to the view model as the EventPattern its command casts.
-        /// </summary>
-        void ItemTappedEvent(object sender, ItemTappedEventArgs e)
-        {
-            ((MSC2QuizListViewModel)BindingContext).TappedCommand.Execute(new EventPattern<object, object>(sender, e));
-        }
     }
 
     /// <summary>
@@ -136,7 +128,6 @@ namespace MulitSelectChoiceTest
             {
                 return;
             }
-            iServices.MSC2GetQuizListEvent -= iServices_MSC2GetQuizListEvent;
             NavigationService.NavigateTo<MSC2QuizViewModel>(null, true);
         }
     }

@@ -15,11 +15,6 @@ namespace MulitSelectChoiceTest
         {
             InitializeComponent();
         }
-
-        void OptionTappedEvent(object sender, ItemTappedEventArgs e)
-        {
-            ((MSC2QuizViewModel)BindingContext).OptionSelectedCommand.Execute(new EventPattern<object, object>(sender, e));
-        }
     }
 
     /// <summary>
@@ -38,6 +33,7 @@ namespace MulitSelectChoiceTest
             iDialog = Resolver.Resolve<Acr.XamForms.UserDialogs.IUserDialogService>();
             OptionSelectedCommand = new Command(OnTapped);
             NextCommand = new Command(OnNext);
+            FavoriateCommand = new Command(OnFavoriate);
         }
 
         public string Title
@@ -58,29 +54,37 @@ namespace MulitSelectChoiceTest
             set { this.SetProperty(ref m_Result, value); }
         }
 
-        private bool m_Favoriated;
-        /// <summary>
-        /// Adds the current quiz to the favourites or deletes it from them.
-        /// </summary>
-        public bool Favoriated
+        public bool Favoriated { get; private set; }
+
+        public string FavoriateText
         {
-            get { return m_Favoriated; }
-            set
+            get { return Favoriated ? "删除收藏" : "收藏"; }
+        }
+
+        public Command FavoriateCommand { get; private set; }
+
+        /// <summary>
+        /// Adds the current quiz to the favourites, or deletes it from them.
+        /// </summary>
+        private void OnFavoriate()
+        {
+            if (Favoriated)
             {
-                if (!this.SetProperty(ref m_Favoriated, value))
-                {
-                    return;
-                }
-                if (value)
-                {
-                    iServices.MSC2FavoirateADD();
-                }
-                else
-                {
-                    iServices.MSC2FavoriateDelete();
-                    Quiz.DeleteFavourate();
-                }
+                iServices.MSC2FavoriateDelete();
+                Quiz.DeleteFavourate();
             }
+            else
+            {
+                iServices.MSC2FavoirateADD();
+            }
+            ShowFavoriated();
+        }
+
+        private void ShowFavoriated()
+        {
+            Favoriated = iServices.MSC2Favoriates.Any(f => f.G == Quiz.GID);
+            NotifyPropertyChanged("Favoriated");
+            NotifyPropertyChanged("FavoriateText");
         }
 
         public override void OnViewAppearing()
@@ -109,12 +113,11 @@ namespace MulitSelectChoiceTest
             Quiz.Start();
             QuizText = string.Concat(quiz.QuizDetail.Quiz.Select(q => q.Element + (q.EndReturn == 1 ? "\n" : " ")));
             Options = quiz.QuizDetail.Options;
-            m_Favoriated = iServices.MSC2Favoriates.Any(f => f.G == quiz.GID);
             Result = string.Empty;
             NotifyPropertyChanged("Quiz");
             NotifyPropertyChanged("QuizText");
             NotifyPropertyChanged("Options");
-            NotifyPropertyChanged("Favoriated");
+            ShowFavoriated();
         }
 
         public Command OptionSelectedCommand { get; private set; }
@@ -135,8 +138,7 @@ namespace MulitSelectChoiceTest
             Quiz.Finish(option.Index);
             iServices.MSC2Submit(Quiz);
             Result = option.isCorrect ? "正确" : string.Format("错误，正确答案：{0}", Quiz.QuizDetail.CorrectOption);
-            m_Favoriated = iServices.MSC2Favoriates.Any(f => f.G == Quiz.GID);
-            NotifyPropertyChanged("Favoriated");
+            ShowFavoriated();
         }
 
         public Command NextCommand { get; private set; }

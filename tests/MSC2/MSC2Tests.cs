@@ -34,7 +34,7 @@ namespace DALRIDEX.Tests.MSC2
 		NavigationPage screen;
 
 		/// <summary>A new user signs in and opens the single choice activity of the seed, as LPTActivityViewModel does.</summary>
-		MSC2QuizListViewModel OpenActivity()
+		void OpenActivity()
 		{
 			Forms.Init(new global::Android.App.Activity(), null);
 			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
@@ -57,7 +57,6 @@ namespace DALRIDEX.Tests.MSC2
 			services.PMPNavigationLevel = 2;
 			screen = UI(() => new NavigationPage(ViewFactory.CreatePage<MSC2QuizListViewModel>()));
 			new Phone(UI(() => new Application() { MainPage = screen }));
-			return UI(() => (MSC2QuizListViewModel)screen.CurrentPage.BindingContext);
 		}
 
 		/// <summary>The host's screen: the page on top appears and the one it covers disappears.</summary>
@@ -83,46 +82,67 @@ namespace DALRIDEX.Tests.MSC2
 			Assert.True(UI(condition), "not reached within 30 s");
 		}
 
-		static void Tap(Command command, object item)
+		Page Top
 		{
-			UI(() => { command.Execute(new EventPattern<object, object>(null, new ItemTappedEventArgs(null, item))); return 0; });
+			get { return UI(() => screen.CurrentPage); }
 		}
 
-		/// <summary>Taps a quiz of the loaded list and returns the quiz screen it opens.</summary>
-		MSC2QuizViewModel OpenQuiz(int index)
+		/// <summary>The rows of the page's list as the screen shows them.</summary>
+		string[] Rows()
 		{
-			var list = OpenActivity();
-			Until(() => list.Quizzes.Count == 2);
-			Tap(list.TappedCommand, list.Quizzes[index]);
-			Until(() => screen.CurrentPage.BindingContext is MSC2QuizViewModel);
-			var quiz = UI(() => (MSC2QuizViewModel)screen.CurrentPage.BindingContext);
-			Assert.NotNull(UI(() => quiz.Quiz));
-			return quiz;
+			return UI(() => Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
 		}
 
-		static void Answer(MSC2QuizViewModel quiz, bool correct)
+		void Pick(string row)
 		{
-			Tap(quiz.OptionSelectedCommand, quiz.Options.First(o => o.isCorrect == correct));
+			UI(() =>
+			{
+				var list = Top.Descendants().OfType<ListView>().Single();
+				var cell = list.TemplatedItems.First(c => ((TextCell)c).Text == row);
+				list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
+				return 0;
+			});
+		}
+
+		void Press(string button)
+		{
+			UI(() => { Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); return 0; });
+		}
+
+		/// <summary>Picks a quiz of the loaded list and returns the quiz screen it opens.</summary>
+		MSC2QuizViewModel OpenQuiz(string quiz)
+		{
+			OpenActivity();
+			Until(() => Rows().Length == 2);
+			Pick(quiz);
+			Until(() => Top.BindingContext is MSC2QuizViewModel);
+			return UI(() => (MSC2QuizViewModel)Top.BindingContext);
+		}
+
+		void Answer(MSC2QuizViewModel quiz, bool correct)
+		{
+			Pick(UI(() => quiz.Options.First(o => o.isCorrect == correct).ToString()));
 		}
 
 		[Fact]
 		public void AnMSC2ActivityListsItsQuizzes()
 		{
-			var list = OpenActivity();
-			Until(() => list.Quizzes.Count == 2);
-			Assert.Equal(new[] { " I ___ a student.", " They ___ my friends." }, UI(() => list.Quizzes.Select(q => q.Q).ToArray()));
+			OpenActivity();
+			Until(() => Rows().Length == 2);
+			Assert.Equal(new[] { " I ___ a student.", " They ___ my friends." }, Rows());
 		}
 
 		[Fact]
 		public void ARightAndAWrongAnswerShowTheirResults()
 		{
-			var quiz = OpenQuiz(0);
+			var quiz = OpenQuiz(" I ___ a student.");
 			Assert.Equal("I ______ a student. ", quiz.QuizText);
+			Assert.Equal(new[] { "am", "are", "is" }, Rows().OrderBy(r => r));
 			Answer(quiz, true);
 			Assert.Equal("正确", quiz.Result);
 			Assert.Equal(1, services.MSC2Quizzes[0].S);
 
-			UI(() => { quiz.NextCommand.Execute(null); return 0; });
+			Press("下一题");
 			Answer(quiz, false);
 			Assert.Equal("错误，正确答案：are", quiz.Result);
 			Assert.Equal(2, services.MSC2Quizzes[1].S);
@@ -132,20 +152,19 @@ namespace DALRIDEX.Tests.MSC2
 		[Fact]
 		public void NextGoesOnAndAfterTheLastBackToTheList()
 		{
-			var quiz = OpenQuiz(0);
-			UI(() => { quiz.NextCommand.Execute(null); return 0; });
+			var quiz = OpenQuiz(" I ___ a student.");
+			Press("下一题");
 			Assert.Equal("They ______ my friends. ", quiz.QuizText);
-			Assert.Equal(1, quiz.Quiz.DisplaySequence);
-			UI(() => { quiz.NextCommand.Execute(null); return 0; });
-			Until(() => screen.CurrentPage.BindingContext is MSC2QuizListViewModel);
+			Press("下一题");
+			Until(() => Top.BindingContext is MSC2QuizListViewModel);
 		}
 
 		[Fact]
 		public void AnswersAreSavedWhenTheQuizCloses()
 		{
-			var quiz = OpenQuiz(0);
+			var quiz = OpenQuiz(" I ___ a student.");
 			Answer(quiz, true);
-			UI(() => screen.PopAsync());
+			UI(() => screen.SendBackButtonPressed());
 			string key = services.Student.UserID + "/103/msc2:1";
 			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
 			Assert.True(Host.Service.Answers[key].Correct);
@@ -155,11 +174,12 @@ namespace DALRIDEX.Tests.MSC2
 		[Fact]
 		public void AQuizIsAddedToTheFavouritesAndRemoved()
 		{
-			var quiz = OpenQuiz(1);
-			UI(() => quiz.Favoriated = true);
+			var quiz = OpenQuiz(" They ___ my friends.");
+			Press("收藏");
 			Assert.Equal(quiz.Quiz.GID, Assert.Single(services.MSC2Favoriates).G);
-			UI(() => quiz.Favoriated = false);
+			Press("删除收藏");
 			Assert.Empty(services.MSC2Favoriates);
+			Assert.Equal("收藏", quiz.FavoriateText);
 		}
 	}
 }
