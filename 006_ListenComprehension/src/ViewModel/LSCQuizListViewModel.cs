@@ -64,7 +64,11 @@ namespace ListenComprehension.ViewModel
             get { return m_ListViewHeight; }
             set
             {
-                SetProperty(ref m_ListViewHeight, value);
+                if (m_ListViewHeight != value)
+                {
+                    m_ListViewHeight = value;
+                    RaisePropertyChanged("ListViewHeight");
+                }
             }
         }
         private ObservableCollection<LSC> m_QuizzesInternal = new ObservableCollection<LSC>();

@@ -520,13 +520,17 @@ namespace ListenComprehension.ViewModel
             GC.Collect();
         }
         /// <summary>
-        /// Code 0 starts the quiz again. Any other code only shows the error.
+        /// Code 0 plays the chime when it was the chime that was fetched, and otherwise starts the
+        /// quiz again. Any other code only shows the error.
         /// </summary>
         void iServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
             if (e.Code == 0)
             {
-                StartLSCQuiz();
+                if (m_WorkingState == LSCWorkingStates.PlayingAlert)
+                    Task.Run(() => PlayDing());
+                else
+                    StartLSCQuiz();
             }
             else
             {

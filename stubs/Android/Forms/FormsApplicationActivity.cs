@@ -237,6 +237,9 @@ namespace Xamarin.Forms.Platform.Android
 						button.SendClicked();
 					});
 					return;
+				case Switch toggle:
+					Line(text, "tap", "switch " + (toggle.IsToggled ? "on" : "off"), _ => toggle.IsToggled = !toggle.IsToggled);
+					return;
 				case InputView input:
 					var shownText = string.IsNullOrEmpty(input.Text) ? "(" + input.Placeholder + ")"
 						: (input as Entry)?.IsPassword == true ? new string('*', input.Text.Length) : input.Text;

@@ -154,7 +154,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			Timer timer;
 
-			protected override void EnableTimer() => timer = new Timer(_ => Instance.BeginInvokeOnMainThread(() => SendSignals()), null, 16, 16);
+			protected override void EnableTimer() => timer = new Timer(_ => Instance.Post(() => SendSignals(), true), null, 16, 16);
 
 			protected override void DisableTimer() => timer?.Dispose();
 		}

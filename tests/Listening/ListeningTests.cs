@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reactive;
+using ListenComprehension.Controls;
+using ListenComprehension.Converters;
+using ListenComprehension.ViewModel;
+using NortaTra.Activities.LSC;
+using NortaTra.Infrastructure;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using XLabs.Forms.Controls;
+using XLabs.Platform.Services.Sound;
+using Xunit;
+
+namespace DALRIDEX.Tests.Listening
+{
+	/// <summary>
+	/// The listening activity of the seed: quiz 1 (a stem of 1.5 s, then "How old is Lily?" key Ten. and
+	/// "What does Lily like?" key Cats.) and quiz 2 (one question, key "His teacher.").
+	/// </summary>
+	public class ListeningTests
+	{
+		static readonly Guid Quiz1 = new Guid("00000000-0000-0000-0003-000000000011");
+		static readonly Guid Quiz2 = new Guid("00000000-0000-0000-0003-000000000012");
+		static readonly Guid Stem1 = new Guid("00000000-0000-0000-0001-000000000011");
+
+		static void Start(ListeningApp app, string mode)
+		{
+			app.Do("tap", "button " + mode);
+			app.Until("您确定要使用");
+			app.Do("tap", "button OK");
+		}
+
+		static void Answer(ListeningApp app, string question, string option)
+		{
+			app.Until(question);
+			app.Do("tap", "button " + option);
+			app.Do("tap", "button 下一题");
+		}
+
+		static ISoundService Sound
+		{
+			get { return DependencyService.Get<ISoundService>(); }
+		}
+
+		/// <summary>Answers kept on the device for a quiz, as the quiz screen keeps them.</summary>
+		static List<LSCAnswerInfo> Answered(AnswerType result, params int[] answers)
+		{
+			return answers.Select(a => new LSCAnswerInfo { UserAnswer = a, Result = result }).ToList();
+		}
+
+		[Fact]
+		public void OpenTheList()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				var screen = app.Until("button 模考");
+				Assert.StartsWith("==== 听力理解 ====", screen);
+				Assert.Contains("button 练习", screen);
+				Assert.Equal(2, app.Services.LSCQuizList.Count);
+			}
+		}
+
+		[Theory]
+		[InlineData("模考", 1)]
+		[InlineData("练习", 2)]
+		public void StartExamOrPracticeMode(string button, int mode)
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, button);
+				app.Until("\n听\n");
+				Assert.Equal(mode, app.Services.LSCGetMode());
+				Assert.NotNull(app.Top<LSCQuizViewModel>());
+			}
+		}
+
+		[Fact]
+		public void HearTheStemTheDingAndTheQuestion()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, "模考");
+				app.Until("\n听\n");
+				var started = DateTime.UtcNow;
+				app.Until("提问 1/2");
+				var screen = app.Until("答题 1/2");
+				// stem 1500 ms, ding 300 ms and question 1000 ms were played one after the other
+				Assert.True((DateTime.UtcNow - started).TotalMilliseconds >= 2500);
+				Assert.Contains("button Ten.", screen);
+				Assert.Equal(1000, Sound.Length);
+			}
+		}
+
+		[Fact]
+		public void AnswerBeforeTheTimerAndLetItRunOut()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, "模考");
+				Answer(app, "答题 1/2", "Ten.");
+				var screen = app.Until("超时 2/2");
+				Assert.DoesNotContain("button 重播", screen);
+				Answer(app, "超时 2/2", "Dogs.");
+				app.Until("答题\n");
+
+				var answers = app.Services.LSCQuizList[0].Answers;
+				Assert.Equal(new[] { 1, 1 }, answers.Select(a => a.UserAnswer));
+				Assert.Equal(new[] { AnswerType.Answered, AnswerType.AnsweredWithTimeOut }, answers.Select(a => a.Result));
+			}
+		}
+
+		[Fact]
+		public void NextFinishAndSeeTheScoreOnTheList()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, "模考");
+				Answer(app, "答题 1/2", "Ten.");
+				Answer(app, "答题 2/2", "Dogs.");
+				Answer(app, "答题\n", "His teacher.");
+				app.Until("您已经答完所有题目");
+				app.Do("tap", "button OK");
+
+				var screen = app.Until("得分");
+				Assert.Contains("完成： 100% (3/3)", screen);
+				Assert.Contains("得分： 66% (2/3)", screen);
+				Assert.Contains("row 1 Hello, I am Lily.", screen);
+				Assert.Contains("row 2 Good morning, Sam.", screen);
+				Assert.Contains("button 重新开始", screen);
+			}
+		}
+
+		[Fact]
+		public void ReviewAnAnswerInPracticeAndReplayIt()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, "练习");
+				Answer(app, "答题 1/2", "Ten.");
+				Answer(app, "答题 2/2", "Dogs.");
+				var screen = app.Until("回答错误");
+				Assert.Contains("\nTen.\n", screen);
+				Assert.Contains("\nDogs.\n", screen);
+
+				app.Do("tap", "button 播放");
+				app.Until("回答错误");
+				Assert.Equal(1000, Sound.Length);
+
+				// the whole stem, then a word of its third sentence: the stem plays again from that sentence
+				app.Do("tap", "button 播放全文");
+				app.Until("回答错误");
+				Assert.Equal(1500, Sound.Length);
+				for (int i = 0; i < 100 && Sound.IsPlaying; i++)
+					System.Threading.Thread.Sleep(50);
+				var review = app.Top<LSCQuizViewModel>();
+				var playing = new System.Collections.Concurrent.ConcurrentQueue<int>();
+				review.PropertyChanged += (s, e) => { if (e.PropertyName == "Playing") playing.Enqueue(review.Playing); };
+				app.TapWord("cats.");
+				app.Until("回答错误");
+				Assert.True(playing.TryPeek(out var first), "no sentence was highlighted");
+				Assert.Equal(2, first);
+			}
+		}
+
+		[Fact]
+		public void AddAndRemoveAFavouriteAndOpenTheFavourites()
+		{
+			using (var app = ListeningApp.Open())
+			{
+				Start(app, "练习");
+				Answer(app, "答题 1/2", "Ten.");
+				Answer(app, "答题 2/2", "Cats.");
+				app.Do("tap", "switch off");
+				app.Until("switch on");
+				Assert.True(app.Services.IsFavoriateVoiceSentence(Stem1));
+				app.Do("tap", "switch on");
+				app.Until("switch off");
+				Assert.False(app.Services.IsFavoriateVoiceSentence(Stem1));
+				app.Do("tap", "switch off");
+				app.Until("switch on");
+
+				app.Type("back");
+				app.Do("tap", "toolbar 收藏");
+				Assert.Equal(1000, Sound.Length);
+				app.Do("tap", "tap ");
+				app.Until("==== 收藏");
+				Assert.Equal(1500, Sound.Length);
+
+				var favourites = app.Top<FavoriateVoiceViewModel>();
+				PlatformServices.Instance.Invoke(() => { favourites.Voices[0].LongPressGroupCommand.Execute(null, null); return 0; });
+				app.Do("tap", "button 删除");
+				app.Until("没有收藏");
+				Assert.False(app.Services.IsFavoriateVoiceSentence(Stem1));
+			}
+		}
+
+		[Fact]
+		public void RestartSyncsTheAnswersToTheServer()
+		{
+			using (var app = ListeningApp.Open(s =>
+			{
+				s.LSCSetMode(1);
+				s.LSCSaveResultToCatch(Quiz1, Answered(AnswerType.Answered, 1, 2));
+				s.LSCSaveResultToCatch(Quiz2, Answered(AnswerType.Answered, 2));
+			}))
+			{
+				app.Do("tap", "button 重新开始");
+				app.Until("请按确定将答案同步到服务器");
+				app.Do("tap", "button 确定");
+				var screen = app.Until("button 模考");
+				Assert.Contains("button 练习", screen);
+				Assert.Equal(0, app.Services.LSCGetMode());
+
+				var saved = ListeningApp.Server.Service.Answers;
+				var user = app.Services.Student.UserID + "/102/lsc:";
+				Assert.True(saved[user + "1:0"].Correct);
+				Assert.False(saved[user + "1:1"].Correct);
+				Assert.True(saved[user + "2:0"].Correct);
+			}
+		}
+
+		[Fact]
+		public void ReportScoresOnlyInTimeAnswersAndCountsLateOnesCorrect()
+		{
+			using (var app = ListeningApp.Open(s =>
+			{
+				s.LSCSaveResultToCatch(Quiz1, new List<LSCAnswerInfo>
+				{
+					new LSCAnswerInfo { Key = 1, UserAnswer = 1, Result = AnswerType.Answered },
+					new LSCAnswerInfo { Key = 0, UserAnswer = 0, Result = AnswerType.AnsweredWithTimeOut }
+				});
+			}))
+			{
+				var screen = app.Until("得分");
+				Assert.Contains("完成： 66% (2/3)", screen);
+				Assert.Contains("得分： 33% (1/3)", screen);
+				Assert.Contains("正确： 66% (2/3 含超时后答案)", screen);
+				Assert.Contains("button 模考", screen);
+			}
+		}
+
+		[Fact]
+		public void AnswersImageShowsRightWrongOrPartFromTheResults()
+		{
+			var converter = new AnswersImageConverter();
+			Func<List<LSCAnswerInfo>, object> image = a => converter.Convert(a, typeof(ImageSource), null, null);
+			var right = new LSCAnswerInfo { Key = 1, UserAnswer = 1, Result = AnswerType.Answered };
+			var wrong = new LSCAnswerInfo { Key = 1, UserAnswer = 0, Result = AnswerType.Answered };
+			var late = new LSCAnswerInfo { Key = 1, UserAnswer = 1, Result = AnswerType.AnsweredWithTimeOut };
+			Assert.Equal("ResultCorrect.png", image(new List<LSCAnswerInfo> { right }));
+			Assert.Equal("ResultPart.png", image(new List<LSCAnswerInfo> { right, late }));
+			Assert.Equal("ResultWrong.png", image(new List<LSCAnswerInfo> { wrong, late }));
+			Assert.Equal("ResultEmpty.png", image(new List<LSCAnswerInfo>()));
+		}
+
+		[Fact]
+		public void AnOptionPickedInTheSecondQuestionAnswersTheSecondQuestion()
+		{
+			Forms.Init(new global::Android.App.Activity(), null);
+			PlatformServices.Instance.Invoke(() =>
+			{
+				var quiz = new LSC();
+				quiz.Quizzes.Add(new LSCQuiz { Key = 0, Options = { "a", "b" } });
+				quiz.Quizzes.Add(new LSCQuiz { Key = 1, Options = { "c", "d" } });
+				quiz.Answers.Add(new LSCAnswerInfo());
+				quiz.Answers.Add(new LSCAnswerInfo());
+				var control = new LSCQuizOptionTextControl { Quiz = quiz };
+				PMPEventArgs selected = null;
+				control.OptionSelected += (s, e) => selected = e;
+
+				var second = control.Children.OfType<BindableRadioGroup>().Last();
+				((CustomRadioButton)second.Children[1]).SendClicked();
+
+				Assert.Equal(-1, quiz.Answers[0].UserAnswer);
+				Assert.Equal(1, quiz.Answers[1].UserAnswer);
+				Assert.Equal(1, selected.Code);
+				Assert.Equal("d", selected.Message);
+				return 0;
+			});
+		}
+	}
+}
