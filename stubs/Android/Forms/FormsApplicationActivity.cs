@@ -21,6 +21,7 @@ namespace Xamarin.Forms.Platform.Android
 		static FormsApplicationActivity current;
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
 		static readonly ConditionalWeakTable<VisualElement, object> created = new ConditionalWeakTable<VisualElement, object>();
+		static readonly object subscriber = new object();
 
 		Application application;
 		Page shown;
@@ -30,7 +31,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		static FormsApplicationActivity()
 		{
-			var subscriber = new object();
 			MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, a) =>
 				Show(new Dialog(a.Title, a.Message, new[] { a.Accept, a.Cancel }, null, (i, text) => a.SetResult(i == 0 && a.Accept != null))));
 			MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (page, a) =>
@@ -79,7 +79,7 @@ namespace Xamarin.Forms.Platform.Android
 				string printed = null;
 				while (true)
 				{
-					if (Idle())
+					if (PlatformServices.Instance.IsIdle(SettleMilliseconds))
 						Print(output, ref printed);
 					var more = lines.TryTake(out var command, 100);
 					if (!more && !lines.IsCompleted)
