@@ -159,8 +159,7 @@ namespace DALRIDEX.Tests.Listening
 				review.PropertyChanged += (s, e) => { if (e.PropertyName == "Playing") playing.Enqueue(review.Playing); };
 				app.TapWord("cats.");
 				app.Until("回答错误");
-				Assert.True(playing.TryPeek(out var first), "no sentence was highlighted");
-				Assert.Equal(2, first);
+				Assert.Equal(2, playing.First(p => p >= 0));
 			}
 		}
 

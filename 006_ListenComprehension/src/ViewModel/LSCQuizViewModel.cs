@@ -800,7 +800,11 @@ namespace ListenComprehension.ViewModel
                     RaisePropertyChanged("CurrentState");
                     if (Quiz.QuizNum > 1)
                     {
-                        iDialog.HideLoading();
+                        // Posted as the show is, so the hide comes after it.
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            iDialog.HideLoading();
+                        });
                     }
                 }
                 else
