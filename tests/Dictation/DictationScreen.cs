@@ -82,7 +82,7 @@ namespace DALRIDEX.Tests.Dictation
 
 			var app = PlatformServices.Instance.Invoke(() => new Application() { MainPage = new NavigationPage(ViewFactory.CreatePage<DCTQuizListViewModel>()) });
 			LoadApplication(app);
-			looper = new Thread(() => Run(new Keys(typed), output)) { IsBackground = true };
+			looper = new Thread(() => Run(new Lines(typed), output)) { IsBackground = true };
 			looper.Start();
 		}
 
@@ -134,6 +134,23 @@ namespace DALRIDEX.Tests.Dictation
 			Send("type " + line.Groups[1].Value + " " + text);
 		}
 
+		/// <summary>Sets the entry's text as the phone's keyboard does, key by key, without leaving it; "\n" is the return key.</summary>
+		public void Keys(params string[] texts)
+		{
+			PlatformServices.Instance.Invoke(() =>
+			{
+				var entry = Top.Descendants().OfType<KeyInControl>().Single();
+				foreach (var text in texts)
+				{
+					if (text == "\n")
+						entry.SendCompleted();
+					else
+						entry.Text = text;
+				}
+				return 0;
+			});
+		}
+
 		/// <summary>The phone's Back key.</summary>
 		public void Back()
 		{
@@ -179,11 +196,11 @@ namespace DALRIDEX.Tests.Dictation
 			looper.Join(30000);
 		}
 
-		class Keys : TextReader
+		class Lines : TextReader
 		{
 			readonly BlockingCollection<string> lines;
 
-			public Keys(BlockingCollection<string> lines)
+			public Lines(BlockingCollection<string> lines)
 			{
 				this.lines = lines;
 			}
