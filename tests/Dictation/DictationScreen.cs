@@ -41,12 +41,13 @@ namespace DALRIDEX.Tests.Dictation
 		static DictationScreen()
 		{
 			Host = new LearningServiceHost();
-			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.Start());
+			Host.Start();
 		}
 
 		public DictationScreen()
 		{
 			SettleMilliseconds = 100;
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
 			Forms.Init(this, null);
 			var container = new SimpleContainer();
 			Resolver.SetResolver(container.GetResolver());
