@@ -1,0 +1,185 @@
+using System;
+using System.Linq;
+using System.Reactive;
+using System.Threading;
+using Acr.XamForms.UserDialogs;
+using LearningService;
+using MulitSelectChoiceTest;
+using NortaTra;
+using NortaTra.Infrastructure;
+using Utility.Droid.Base;
+using XLabs.Caching;
+using XLabs.Forms.Mvvm;
+using XLabs.Ioc;
+using XLabs.Platform.Device;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace DALRIDEX.Tests.MSC2
+{
+	/// <summary>The MSC2 screens on the UI thread of the host's platform services, against the learning service stand-in.</summary>
+	public class MSC2Tests
+	{
+		static readonly LearningServiceHost Host = StartHost();
+
+		static LearningServiceHost StartHost()
+		{
+			var host = new LearningServiceHost();
+			host.Start();
+			return host;
+		}
+
+		FFServices services;
+		NavigationPage screen;
+
+		/// <summary>A new user signs in and opens the single choice activity of the seed, as LPTActivityViewModel does.</summary>
+		void OpenActivity()
+		{
+			Forms.Init(new global::Android.App.Activity(), null);
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
+			var container = new SimpleContainer();
+			container.Register<IDevice>(new AndroidDevice());
+			Resolver.SetResolver(container.GetResolver());
+			services = new FFServices(new EncryptionUtility(), new InMemorySimpleCache());
+			container.Register<IFFServices>(services);
+			container.Register<IUserDialogService>(new UserDialogService());
+			ViewFactory.Register(typeof(MSC2QuizListView), typeof(MSC2QuizListViewModel));
+			ViewFactory.Register(typeof(MSC2QuizView), typeof(MSC2QuizViewModel));
+
+			var login = new AutoResetEvent(false);
+			services.UserValidateEvent += (s, e) => login.Set();
+			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
+			Assert.True(login.WaitOne(30000));
+			services.Operation.LPTSelected(1);
+			services.Operation.UNTSelected(11);
+			services.Operation.ACTSelected(103);
+			services.PMPNavigationLevel = 2;
+			screen = UI(() => new NavigationPage(ViewFactory.CreatePage<MSC2QuizListViewModel>()));
+			new Phone(UI(() => new Application() { MainPage = screen }));
+		}
+
+		/// <summary>The host's screen: the page on top appears and the one it covers disappears.</summary>
+		class Phone : FormsApplicationActivity
+		{
+			public Phone(Application application)
+			{
+				LoadApplication(application);
+			}
+		}
+
+		static T UI<T>(Func<T> func)
+		{
+			return PlatformServices.Instance.Invoke(func);
+		}
+
+		static void Until(Func<bool> condition)
+		{
+			for (int i = 0; i < 300 && !UI(condition); i++)
+			{
+				Thread.Sleep(100);
+			}
+			Assert.True(UI(condition), "not reached within 30 s");
+		}
+
+		Page Top
+		{
+			get { return UI(() => screen.CurrentPage); }
+		}
+
+		/// <summary>The rows of the page's list as the screen shows them.</summary>
+		string[] Rows()
+		{
+			return UI(() => Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
+		}
+
+		void Pick(string row)
+		{
+			UI(() =>
+			{
+				var list = Top.Descendants().OfType<ListView>().Single();
+				var cell = list.TemplatedItems.First(c => ((TextCell)c).Text == row);
+				list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
+				return 0;
+			});
+		}
+
+		void Press(string button)
+		{
+			UI(() => { Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); return 0; });
+		}
+
+		/// <summary>Picks a quiz of the loaded list and returns the quiz screen it opens.</summary>
+		MSC2QuizViewModel OpenQuiz(string quiz)
+		{
+			OpenActivity();
+			Until(() => Rows().Length == 2);
+			Pick(quiz);
+			Until(() => Top.BindingContext is MSC2QuizViewModel);
+			return UI(() => (MSC2QuizViewModel)Top.BindingContext);
+		}
+
+		void Answer(MSC2QuizViewModel quiz, bool correct)
+		{
+			Pick(UI(() => quiz.Options.First(o => o.isCorrect == correct).ToString()));
+		}
+
+		[Fact]
+		public void AnMSC2ActivityListsItsQuizzes()
+		{
+			OpenActivity();
+			Until(() => Rows().Length == 2);
+			Assert.Equal(new[] { " I ___ a student.", " They ___ my friends." }, Rows());
+		}
+
+		[Fact]
+		public void ARightAndAWrongAnswerShowTheirResults()
+		{
+			var quiz = OpenQuiz(" I ___ a student.");
+			Assert.Equal("I ______ a student. ", quiz.QuizText);
+			Assert.Equal(new[] { "am", "are", "is" }, Rows().OrderBy(r => r));
+			Answer(quiz, true);
+			Assert.Equal("正确", quiz.Result);
+			Assert.Equal(1, services.MSC2Quizzes[0].S);
+
+			Press("下一题");
+			Answer(quiz, false);
+			Assert.Equal("错误，正确答案：are", quiz.Result);
+			Assert.Equal(2, services.MSC2Quizzes[1].S);
+			Assert.True(quiz.Favoriated);
+		}
+
+		[Fact]
+		public void NextGoesOnAndAfterTheLastBackToTheList()
+		{
+			var quiz = OpenQuiz(" I ___ a student.");
+			Press("下一题");
+			Assert.Equal("They ______ my friends. ", quiz.QuizText);
+			Press("下一题");
+			Until(() => Top.BindingContext is MSC2QuizListViewModel);
+		}
+
+		[Fact]
+		public void AnswersAreSavedWhenTheQuizCloses()
+		{
+			var quiz = OpenQuiz(" I ___ a student.");
+			Answer(quiz, true);
+			UI(() => screen.SendBackButtonPressed());
+			string key = services.Student.UserID + "/103/msc2:1";
+			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
+			Assert.True(Host.Service.Answers[key].Correct);
+			Assert.Equal(100, Host.Service.Answers[key].Score);
+		}
+
+		[Fact]
+		public void AQuizIsAddedToTheFavouritesAndRemoved()
+		{
+			var quiz = OpenQuiz(" They ___ my friends.");
+			Press("收藏");
+			Assert.Equal(quiz.Quiz.GID, Assert.Single(services.MSC2Favoriates).G);
+			Press("删除收藏");
+			Assert.Empty(services.MSC2Favoriates);
+			Assert.Equal("收藏", quiz.FavoriateText);
+		}
+	}
+}
