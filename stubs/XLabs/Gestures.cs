@@ -42,8 +42,8 @@ namespace XLabs.Forms.Behaviors
 	}
 
 	/// <summary>
-	/// The Interests attached property. A single tap reaches its command through a Forms tap
-	/// recogniser, as a tap on the screen does.
+	/// The Interests attached property. Each gesture reaches its command through a Forms recogniser the
+	/// screen drives: a tap through a tap, a swipe through a swipe, a long press through a secondary click.
 	/// </summary>
 	public static class Gestures
 	{
@@ -69,16 +69,13 @@ namespace XLabs.Forms.Behaviors
 			foreach (var interest in interests)
 			{
 				interest.BindingContext = view.BindingContext;
+				var raise = new Command(interest.Raise);
 				if (interest.GestureType == GestureType.SingleTap)
-				{
-					var tapped = interest;
-					view.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(tapped.Raise) });
-				}
+					view.GestureRecognizers.Add(new TapGestureRecognizer { Command = raise });
 				if (interest.GestureType == GestureType.Swipe)
-				{
-					var swiped = interest;
-					view.GestureRecognizers.Add(new SwipeGestureRecognizer { Direction = swiped.Direction, Command = new Command(swiped.Raise) });
-				}
+					view.GestureRecognizers.Add(new SwipeGestureRecognizer { Direction = interest.Direction, Command = raise });
+				if (interest.GestureType == GestureType.LongPress)
+					view.GestureRecognizers.Add(new ClickGestureRecognizer { Buttons = ButtonsMask.Secondary, Command = raise });
 			}
 			view.BindingContextChanged += (s, e) =>
 			{

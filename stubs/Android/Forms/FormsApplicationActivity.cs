@@ -219,6 +219,11 @@ namespace Xamarin.Forms.Platform.Android
 				ve.IsPlatformEnabled = true;
 				CreateRenderers(ve);
 			}
+			foreach (var gesture in (element as View)?.GestureRecognizers.ToList() ?? new List<IGestureRecognizer>())
+				if (gesture is SwipeGestureRecognizer swipe)
+					Line(text, "swipe", "swipe " + swipe.Direction.ToString().ToLowerInvariant(), _ => swipe.SendSwiped((View)element, swipe.Direction));
+				else if (gesture is ClickGestureRecognizer press && press.Buttons == ButtonsMask.Secondary)
+					Line(text, "press", "long-press " + ((element as ContentView)?.Content as Label)?.Text, _ => press.SendClicked((View)element, ButtonsMask.Secondary));
 			if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
 				Line(text, "tap", "tap " + ((element as Label)?.Text ?? string.Empty), _ =>
 				{
@@ -312,6 +317,8 @@ namespace Xamarin.Forms.Platform.Android
 				case "type":
 				case "tap":
 				case "pick":
+				case "swipe":
+				case "press":
 					if (parts.Length < 2 || !int.TryParse(parts[1], out var n) || n < 1 || n > targets.Count)
 						return "? no such number";
 					if (targets[n - 1].verb != parts[0])
@@ -319,7 +326,7 @@ namespace Xamarin.Forms.Platform.Android
 					targets[n - 1].act(parts.Length > 2 ? parts[2] : string.Empty);
 					return null;
 				default:
-					return "? commands: type N text, tap N, pick N, back, quit";
+					return "? commands: type N text, tap N, pick N, swipe N, press N, back, quit";
 			}
 		}
 
