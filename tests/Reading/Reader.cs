@@ -18,7 +18,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using XLabs.Caching;
-using XLabs.Forms.Behaviors;
 using XLabs.Forms.Mvvm;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
@@ -146,15 +145,15 @@ namespace DALRIDEX.Tests.Reading
 			return (Label)word.Content;
 		}
 
-		/// <summary>What the platform's recogniser does when the finger does this on the view.</summary>
-		public static void Gesture(View view, GestureType type, SwipeDirection direction = 0)
-		{
-			Ui(() => Gestures.GetInterests(view).First(i => i.GestureType == type && i.Direction == direction).Raise());
-		}
-
+		/// <summary>What the screen does when the finger taps, long-presses or swipes the view.</summary>
 		public static void Tap(View view)
 		{
 			Ui(() => view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view));
+		}
+
+		public static void LongPress(View view)
+		{
+			Ui(() => view.GestureRecognizers.OfType<ClickGestureRecognizer>().First(c => c.Buttons == ButtonsMask.Secondary).SendClicked(view, ButtonsMask.Secondary));
 		}
 
 		/// <summary>The page's picture, which takes the taps and swipes.</summary>
@@ -193,7 +192,7 @@ namespace DALRIDEX.Tests.Reading
 		public void Swipe(RBKVTSPage2ViewModel page, SwipeDirection direction)
 		{
 			var voice = page.AudioStream;
-			Gesture(Picture, GestureType.Swipe, direction);
+			Ui(() => Picture.GestureRecognizers.OfType<SwipeGestureRecognizer>().First(r => r.Direction == direction).SendSwiped(Picture, direction));
 			Until(() => page.AudioStream != voice || Top.BindingContext != page);
 		}
 	}

@@ -4,7 +4,6 @@ using System.Linq;
 using ReadingBookVTS.ViewModel;
 using ReadingBookVTS.Views;
 using Xamarin.Forms;
-using XLabs.Forms.Behaviors;
 using XLabs.Forms.Mvvm;
 using Xunit;
 using static DALRIDEX.Tests.Reading.Reader;
@@ -98,7 +97,7 @@ namespace DALRIDEX.Tests.Reading
 			using (var reader = new Reader())
 			{
 				reader.StartReading();
-				Gesture(reader.Words[3], GestureType.LongPress);
+				LongPress(reader.Words[3]);
 				Until(() => Sheets("cat").Count == 1);
 				Assert.Equal(new[] { "n. 猫" }, Sheets("cat")[0].Buttons);
 			}
