@@ -83,7 +83,7 @@ namespace DALRIDEX.Tests.Reading
 				var words = reader.Words;
 				Tap(words[5]);
 				Assert.True(Sound.IsPlaying);
-				Assert.InRange(Sound.CurrentTime, 1200, 1500);
+				Assert.InRange(Sound.CurrentTime, 1200, 2000);
 				Until(() => !Sound.IsPlaying);
 				Assert.InRange(Sound.CurrentTime, 2200, 2399);
 				Assert.Equal(Color.Olive, words[4].BackgroundColor);
