@@ -1573,11 +1573,11 @@ namespace NortaTra
             {
                 return -10;
             }
-            m_NewFeedback2_Text = feedbackText;
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
                 return (int)PMPDataErrorStatus.NoNetworkAccess;
             }
+            m_NewFeedback2_Text = feedbackText;
             m_NewFeedback2_Downloading = true;
             UserFeedbackInfo feedback = new UserFeedbackInfo();
 

@@ -2,8 +2,10 @@ using System;
 using NortaTra;
 using NortaTra.Common;
 using NortaTra.Infrastructure;
+using LearningService;
 using Utility.Droid.Base;
 using XLabs.Caching;
+using XLabs.Platform.Services;
 using Xunit;
 
 namespace DALRIDEX.Tests.Core
@@ -66,6 +68,20 @@ namespace DALRIDEX.Tests.Core
 
 			var other = SignedIn(cache, 8);
 			Assert.Equal(0, other.GetOperationLastSelected(0));
+		}
+
+		[Fact]
+		public void FeedbackRefusedOfflineIsSentOnceOnline()
+		{
+			var device = FakeDevice.Register();
+			var host = new LearningServiceHost();
+			host.Start();
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", host.BaseAddress);
+			var services = SignedIn(new InMemorySimpleCache(), 7);
+			Assert.Equal((int)PMPDataErrorStatus.NoNetworkAccess, services.BeginSubmitFeebdack(1, "The voice is too quiet"));
+
+			device.FakeNetwork.Status = NetworkStatus.ReachableViaWiFiNetwork;
+			Assert.Equal(-2, services.BeginSubmitFeebdack(1, "The voice is too quiet"));
 		}
 	}
 }
