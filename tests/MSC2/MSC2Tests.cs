@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reactive;
 using System.Threading;
@@ -127,9 +128,10 @@ namespace DALRIDEX.Tests.MSC2
 		[Fact]
 		public void AnMSC2ActivityListsItsQuizzes()
 		{
-			OpenActivity();
-			Until(() => Rows().Length == 2);
-			Assert.Equal(new[] { " I ___ a student.", " They ___ my friends." }, Rows());
+			// From the app's start: the welcome notice, the learning path, unit 1, the single choice activity.
+			var shown = new StringWriter();
+			DroidHost.Program.Run(new StringReader("tap 1\npick 5\npick 1\npick 3\nquit\n"), shown);
+			Assert.Contains("==== 单项选择列表 ====\n[1] row  I ___ a student.\n[2] row  They ___ my friends.", shown.ToString().Replace("\r", ""));
 		}
 
 		[Fact]
