@@ -99,6 +99,18 @@ namespace DALRIDEX.Tests.App
 		}
 
 		[Fact]
+		public void SwipingToTheGroupsTabListsTheGroupsJoined()
+		{
+			using (var app = new AppScreen())
+			{
+				app.StartToPaths();
+				AppScreen.Service.Memberships.Add(Resolver.Resolve<IFFServices>().Student.UserID + "/00000000-0000-0000-0005-000000000001");
+				app.Do("swipe", "swipe left");
+				app.Expect("button 三年级一班");
+			}
+		}
+
+		[Fact]
 		public void SendFeedbackAndAnEmptyOneIsRefused()
 		{
 			using (var app = new AppScreen())

@@ -177,7 +177,11 @@ namespace DALRIDEX.ViewModel
             // Sets Title again even though the DisplayType setter already did, so the title also
             // matches when the index did not change.
             Title = m_titles[DisplayType];
-
+            // As with the tab button, the groups tab reloads its list when swiped to.
+            if (DisplayType == 1)
+            {
+                PopulateJointedGroups();
+            }
 
         }
         
