@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using LearningService;
 using NortaTra;
@@ -17,8 +16,8 @@ using Utility.Droid.Base;
 using XLabs.Caching;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
+using Android.App;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace DALRIDEX.Tests.Service
@@ -57,19 +56,10 @@ namespace DALRIDEX.Tests.Service
 			}
 		}
 
-		/// <summary>The platform Xamarin.Forms' Device reports (FFServices reads Device.OS for APPEnv).</summary>
-		public class AndroidPlatform : DispatchProxy
-		{
-			protected override object Invoke(MethodInfo method, object[] args)
-			{
-				return method.Name == "get_RuntimePlatform" ? Device.Android : null;
-			}
-		}
-
 		/// <summary>Registers a new device user; FFServices then logs in with the credentials the server issued.</summary>
 		static FFServices SignedIn(InMemorySimpleCache cache = null, IEncryptionUtility encryption = null)
 		{
-			Device.PlatformServices = DispatchProxy.Create<IPlatformServices, AndroidPlatform>();
+			Forms.Init(new Activity(), null);
 			var container = new SimpleContainer();
 			container.Register<IDevice>(new AndroidDevice());
 			Resolver.SetResolver(container.GetResolver());
