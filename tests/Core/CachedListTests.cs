@@ -36,7 +36,7 @@ namespace DALRIDEX.Tests.Core
 
 		static FFServices Create(InMemorySimpleCache cache, string address)
 		{
-			Device.PlatformServices = DispatchProxy.Create<IPlatformServices, DALRIDEX.Tests.Service.LearningServiceTests.AndroidPlatform>();
+			Forms.Init(new global::Android.App.Activity(), null);
 			var container = new SimpleContainer();
 			container.Register<IDevice>(new AndroidDevice());
 			Resolver.SetResolver(container.GetResolver());
