@@ -520,13 +520,17 @@ namespace ListenComprehension.ViewModel
             GC.Collect();
         }
         /// <summary>
-        /// Code 0 starts the quiz again. Any other code only shows the error.
+        /// Code 0 plays the chime when it was the chime that was fetched, and otherwise starts the
+        /// quiz again. Any other code only shows the error.
         /// </summary>
         void iServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
             if (e.Code == 0)
             {
-                StartLSCQuiz();
+                if (m_WorkingState == LSCWorkingStates.PlayingAlert)
+                    Task.Run(() => PlayDing());
+                else
+                    StartLSCQuiz();
             }
             else
             {
@@ -796,7 +800,11 @@ namespace ListenComprehension.ViewModel
                     RaisePropertyChanged("CurrentState");
                     if (Quiz.QuizNum > 1)
                     {
-                        iDialog.HideLoading();
+                        // Posted as the show is, so the hide comes after it.
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            iDialog.HideLoading();
+                        });
                     }
                 }
                 else
