@@ -130,7 +130,7 @@ namespace DALRIDEX.Tests.MSC2
 		{
 			// From the app's start: the welcome notice, the learning path, unit 1, the single choice activity.
 			var shown = new StringWriter();
-			DroidHost.Program.Run(new StringReader("tap 1\npick 5\npick 1\npick 3\nquit\n"), shown);
+			DroidHost.Program.Run(new StringReader("tap 1\npick 7\npick 2\npick 4\nquit\n"), shown);
 			Assert.Contains("==== 单项选择列表 ====\n[1] row  I ___ a student.\n[2] row  They ___ my friends.", shown.ToString().Replace("\r", ""));
 		}
 
