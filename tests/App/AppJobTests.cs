@@ -106,7 +106,7 @@ namespace DALRIDEX.Tests.App
 				app.StartToPaths();
 				AppScreen.Service.Memberships.Add(Resolver.Resolve<IFFServices>().Student.UserID + "/00000000-0000-0000-0005-000000000001");
 				app.Do("swipe", "swipe left");
-				app.Expect("button 三年级一班");
+				Assert.Contains("toolbar 添加", app.Expect("button 三年级一班"));
 			}
 		}
 

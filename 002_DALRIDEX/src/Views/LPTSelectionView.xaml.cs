@@ -1,4 +1,5 @@
 using DALRIDEX.Common;
+using DALRIDEX.ViewModel;
 using System;
 using Xamarin.Forms;
 using XLabs.Forms.Mvvm;
@@ -23,6 +24,22 @@ namespace DALRIDEX.Views
         void btnInfo_Clicked(object sender, EventArgs e)
         {
             SetToolBarInfo();
+        }
+        /// <summary>
+        /// A swipe changes the tab without a click, so the toolbar also follows the view model's tab.
+        /// </summary>
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+            var vm = BindingContext as LPTSelectionViewModel;
+            if (vm != null)
+            {
+                vm.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == "DisplayType")
+                        new Action[] { SetToolBarLogout, SetToolBarUserGroup, SetToolBarInfo }[vm.DisplayType]();
+                };
+            }
         }
         void SetToolBarLogout()
         {
