@@ -1,60 +1,22 @@
 using System;
-using System.Collections.Concurrent;
-using System.Reflection;
 using LearningService;
 using NortaTra;
 using NortaTra.Infrastructure;
-using Utility.Droid.Base;
 using XLabs.Caching;
-using XLabs.Ioc;
-using XLabs.Platform.Device;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
+using static DALRIDEX.Tests.AppDriver;
 
 namespace DALRIDEX.Tests.Core
 {
 	/// <summary>What FFServices caches, against the learning service stand-in and once the service is gone.</summary>
 	public class CachedListTests
 	{
-		class Events
-		{
-			readonly BlockingCollection<PMPEventArgs> raised = new BlockingCollection<PMPEventArgs>();
-
-			public void On(object sender, PMPEventArgs e)
-			{
-				this.raised.Add(e);
-			}
-
-			public PMPEventArgs Next()
-			{
-				PMPEventArgs e;
-				Assert.True(this.raised.TryTake(out e, 30000), "no event within 30 s");
-				return e;
-			}
-		}
-
 		static FFServices Create(InMemorySimpleCache cache, string address)
 		{
-			Forms.Init(new global::Android.App.Activity(), null);
-			var container = new SimpleContainer();
-			container.Register<IDevice>(new AndroidDevice());
-			Resolver.SetResolver(container.GetResolver());
-			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", address);
-			var services = new FFServices(new EncryptionUtility(), cache);
+			var services = Phone(cache, address: address);
 			services.Operation.LPTSelected(1);
 			services.Operation.UNTSelected(11);
 			services.Operation.ACTSelected(104);
-			return services;
-		}
-
-		static FFServices SignedIn(LearningServiceHost host, InMemorySimpleCache cache)
-		{
-			var services = Create(cache, host.BaseAddress);
-			var login = new Events();
-			services.UserValidateEvent += login.On;
-			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
-			Assert.Equal(0, login.Next().Code);
 			return services;
 		}
 
@@ -64,7 +26,7 @@ namespace DALRIDEX.Tests.Core
 			var host = new LearningServiceHost();
 			host.Start();
 			var cache = new InMemorySimpleCache();
-			Assert.True(SignedIn(host, cache).NotificationInformaiton.DisplayNow);
+			Assert.True(SignIn(Create(cache, host.BaseAddress)).NotificationInformaiton.DisplayNow);
 
 			var restarted = Create(cache, host.BaseAddress);
 			var alive = new Events();
@@ -82,7 +44,7 @@ namespace DALRIDEX.Tests.Core
 			var host = new LearningServiceHost();
 			host.Start();
 			var cache = new InMemorySimpleCache();
-			var services = SignedIn(host, cache);
+			var services = SignIn(Create(cache, host.BaseAddress));
 			var books = new Events();
 			services.RBKVTSGetQuizListEvent += books.On;
 			Assert.Equal(-2, services.BeginGetRBKVTSQuizList());

@@ -1,4 +1,6 @@
+using Dictation;
 using Xunit;
+using static DALRIDEX.Tests.Dictation.DictationTests;
 
 namespace DALRIDEX.Tests.Dictation
 {
@@ -10,43 +12,43 @@ namespace DALRIDEX.Tests.Dictation
 		[Fact]
 		public void WordOutOfOrderAndCorrectedWordCostFiveEach()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Keys("apples.", "\n");
-				screen.WaitFor("得分：60");
-				screen.Keys("likk", "like", "\n");
-				screen.WaitFor("得分：90");
+				screen.Do(First);
+				Keys(screen, "apples.", "\n");
+				screen.Expect("得分：60");
+				Keys(screen, "likk", "like", "\n");
+				screen.Expect("得分：90");
 			}
 		}
 
 		[Fact]
 		public void HintOnNothingTypedEncouragesTwiceThenTellsTheWord()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
+				screen.Do(First);
 				for (int press = 1; press <= 2; press++)
 				{
-					screen.Tap("提示");
-					screen.WaitFor("为了更好的学习效果");
-					screen.Tap("OK");
+					screen.Do("提示");
+					screen.Expect("为了更好的学习效果");
+					screen.Do("button OK");
 				}
-				screen.Tap("提示");
-				screen.WaitFor("请输入： like");
+				screen.Do("提示");
+				screen.Expect("请输入： like");
 			}
 		}
 
 		[Fact]
 		public void ReturnOnAnEmptyWordGoesOnOnlyOnceTheSentenceIsDone()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Keys("like", "\n", "\n");
-				screen.WaitFor("得分：65");
-				screen.Keys("apples.", "\n", "\n");
-				screen.WaitFor("汤姆有一个红色的书包。");
+				screen.Do(First);
+				Keys(screen, "like", "\n", "\n");
+				screen.Expect("得分：65");
+				Keys(screen, "apples.", "\n", "\n");
+				screen.Expect("汤姆有一个红色的书包。");
 			}
 		}
 	}

@@ -1,7 +1,7 @@
 using System.Linq;
 using Dictation;
+using LearningService;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace DALRIDEX.Tests.Dictation
@@ -12,112 +12,136 @@ namespace DALRIDEX.Tests.Dictation
 		const string First = "我喜欢苹果。";
 		const string Second = "汤姆有一个红色的书包。";
 
+		/// <summary>Sets the entry's text as the phone's keyboard does, key by key, without leaving it; "\n" is the return key.</summary>
+		internal static void Keys(AppDriver screen, params string[] texts)
+		{
+			AppDriver.Ui(() =>
+			{
+				var entry = screen.Top.Descendants().OfType<KeyInControl>().Single();
+				foreach (var text in texts)
+				{
+					if (text == "\n")
+						entry.SendCompleted();
+					else
+						entry.Text = text;
+				}
+			});
+		}
+
+		/// <summary>The learner's saved result of a sentence on the server, or null.</summary>
+		static Learning.Answer Saved(AppDriver screen, int dctSequence)
+		{
+			Learning.Answer answer;
+			AppDriver.Host.Service.Answers.TryGetValue(screen.Services.Student.UserID + "/101/dct:" + dctSequence, out answer);
+			return answer;
+		}
+
 		[Fact]
 		public void QuizListShowsProgressAndScoreOfTheSentencesDone()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Tap("放弃");
-				screen.Back();
-				screen.WaitFor("进度： 50% (1/2)");
-				screen.WaitFor("得分： 0% (0/2)");
+				screen.Do(First);
+				screen.Do("放弃");
+				screen.Send("back");
+				screen.Expect("进度： 50% (1/2)");
+				screen.Expect("得分： 0% (0/2)");
 			}
 		}
 
 		[Fact]
 		public void SentenceIsHeardTypedWordByWordAndScored()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				DictationScreen.Until(() => screen.Sound.Length == 1500 && screen.Sound.CurrentTime > 0, "the sentence played");
-				screen.Type("likx");
-				var display = PlatformServices.Instance.Invoke(() => (Label)screen.Top.Descendants().OfType<DictationTextDisplay>().Single().Children[0]);
-				var spans = PlatformServices.Instance.Invoke(() => display.FormattedText.Spans.Select(s => s.Text + ":" + s.ForegroundColor.G).ToArray());
+				screen.Do(First);
+				AppDriver.Until(() => AppDriver.Sound.Length == 1500 && AppDriver.Sound.CurrentTime > 0, "the sentence played");
+				screen.Do("entry", "likx");
+				var display = AppDriver.Ui(() => (Label)screen.Top.Descendants().OfType<DictationTextDisplay>().Single().Children[0]);
+				var spans = AppDriver.Ui(() => display.FormattedText.Spans.Select(s => s.Text + ":" + s.ForegroundColor.G).ToArray());
 				Assert.Equal(new[] { "lik:" + Color.Green.G, "x :0" }, spans);
-				screen.WaitFor("得分：0");
-				screen.Type("like");
-				screen.WaitFor("得分：65");
-				screen.Type("apples.");
-				screen.WaitFor("得分：100");
-				screen.WaitFor("button 下一题");
+				screen.Expect("得分：0");
+				screen.Do("entry", "like");
+				screen.Expect("得分：65");
+				screen.Do("entry", "apples.");
+				screen.Expect("得分：100");
+				screen.Expect("button 下一题");
 			}
 		}
 
 		[Fact]
 		public void HintTellsTheWordAndTheSentenceCountsAsHinted()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Type("a");
-				screen.Tap("提示");
-				screen.WaitFor("请输入： like");
-				screen.Tap("OK");
-				screen.Type("like apples.");
-				screen.Tap("下一题");
-				DictationScreen.Until(() => screen.Saved(1) != null, "the result saved");
-				Assert.Equal(60, screen.Saved(1).Score);
-				Assert.False(screen.Saved(1).Correct);
+				screen.Do(First);
+				screen.Do("entry", "a");
+				screen.Do("提示");
+				screen.Expect("请输入： like");
+				screen.Do("button OK");
+				screen.Do("entry", "like apples.");
+				screen.Do("下一题");
+				AppDriver.Until(() => Saved(screen, 1) != null, "the result saved");
+				Assert.Equal(60, Saved(screen, 1).Score);
+				Assert.False(Saved(screen, 1).Correct);
 			}
 		}
 
 		[Fact]
 		public void FinishedSentenceIsSavedToTheServerAndTheNextFollows()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Type("like apples.");
-				screen.Tap("下一题");
-				screen.WaitFor(Second);
-				DictationScreen.Until(() => screen.Saved(1) != null, "the result saved");
-				Assert.Equal(100, screen.Saved(1).Score);
-				Assert.True(screen.Saved(1).Correct);
+				screen.Do(First);
+				screen.Do("entry", "like apples.");
+				screen.Do("下一题");
+				screen.Expect(Second);
+				AppDriver.Until(() => Saved(screen, 1) != null, "the result saved");
+				Assert.Equal(100, Saved(screen, 1).Score);
+				Assert.True(Saved(screen, 1).Correct);
 			}
 		}
 
 		[Fact]
 		public void TappedWordIsLookedUp()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Type("like");
-				screen.Tap("like");
-				screen.WaitFor("v. 喜欢");
+				screen.Do(First);
+				screen.Do("entry", "like");
+				screen.Do("tap like");
+				screen.Expect("v. 喜欢");
 			}
 		}
 
 		[Fact]
 		public void SentenceGivenUpGoesIntoTheFavourites()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Tap("放弃");
-				screen.Back();
-				screen.Tap("收藏");
-				screen.WaitFor("row I ___ ___");
+				screen.Do(First);
+				screen.Do("放弃");
+				screen.Send("back");
+				screen.Do("收藏");
+				screen.Expect("row I ___ ___");
 			}
 		}
 
 		[Fact]
 		public void FavouriteIsPractisedAndDeleted()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap(First);
-				screen.Tap("放弃");
-				screen.Back();
-				screen.Tap("收藏");
-				screen.Tap("I ___ ___");
-				screen.Type("like");
-				screen.WaitFor("得分：65");
-				screen.Tap("删除收藏");
-				screen.WaitFor("已全部删除收藏");
-				screen.Tap("OK");
+				screen.Do(First);
+				screen.Do("放弃");
+				screen.Send("back");
+				screen.Do("收藏");
+				screen.Do("I ___ ___");
+				screen.Do("entry", "like");
+				screen.Expect("得分：65");
+				screen.Do("删除收藏");
+				screen.Expect("已全部删除收藏");
+				screen.Do("button OK");
 				Assert.Empty(screen.Services.DCTFavoriates);
 			}
 		}
@@ -125,10 +149,10 @@ namespace DALRIDEX.Tests.Dictation
 		[Fact]
 		public void DownloadAllStaysRefusedForTheFreeVersion()
 		{
-			using (var screen = new DictationScreen())
+			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
-				screen.Tap("下载全部");
-				screen.WaitFor("请从App Store下载本应用的付费版本");
+				screen.Do("下载全部");
+				screen.Expect("请从App Store下载本应用的付费版本");
 			}
 		}
 	}

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reactive;
+using System.Text.RegularExpressions;
 using ListenComprehension.Controls;
 using ListenComprehension.Converters;
 using ListenComprehension.ViewModel;
@@ -25,23 +25,30 @@ namespace DALRIDEX.Tests.Listening
 		static readonly Guid Quiz2 = new Guid("00000000-0000-0000-0003-000000000012");
 		static readonly Guid Stem1 = new Guid("00000000-0000-0000-0001-000000000011");
 
-		static void Start(ListeningApp app, string mode)
+		static void Start(AppDriver app, string mode)
 		{
-			app.Do("tap", "button " + mode);
-			app.Until("您确定要使用");
-			app.Do("tap", "button OK");
+			app.Do("button " + mode);
+			app.Expect("您确定要使用");
+			app.Do("button OK");
 		}
 
-		static void Answer(ListeningApp app, string question, string option)
+		static void Answer(AppDriver app, string question, string option)
 		{
-			app.Until(question);
-			app.Do("tap", "button " + option);
-			app.Do("tap", "button 下一题");
+			app.Expect(question);
+			app.Do("button " + option);
+			app.Do("button 下一题");
+		}
+
+		/// <summary>Taps the word tap target whose word follows it on the screen.</summary>
+		static void TapWord(AppDriver app, string word)
+		{
+			var screen = app.Expect("\n" + word);
+			app.Send("tap " + Regex.Match(screen, @"^\[(\d+)\] tap \r?\n" + Regex.Escape(word), RegexOptions.Multiline).Groups[1].Value);
 		}
 
 		static ISoundService Sound
 		{
-			get { return DependencyService.Get<ISoundService>(); }
+			get { return AppDriver.Sound; }
 		}
 
 		/// <summary>Answers kept on the device for a quiz, as the quiz screen keeps them.</summary>
@@ -53,9 +60,9 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void OpenTheList()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
-				var screen = app.Until("button 模考");
+				var screen = app.Expect("button 模考");
 				Assert.StartsWith("==== 听力理解 ====", screen);
 				Assert.Contains("button 练习", screen);
 				Assert.Equal(2, app.Services.LSCQuizList.Count);
@@ -67,25 +74,25 @@ namespace DALRIDEX.Tests.Listening
 		[InlineData("练习", 2)]
 		public void StartExamOrPracticeMode(string button, int mode)
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, button);
-				app.Until("\n听\n");
+				app.Expect("\n听\n");
 				Assert.Equal(mode, app.Services.LSCGetMode());
-				Assert.NotNull(app.Top<LSCQuizViewModel>());
+				Assert.NotNull(app.Model<LSCQuizViewModel>());
 			}
 		}
 
 		[Fact]
 		public void HearTheStemTheDingAndTheQuestion()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "模考");
-				app.Until("\n听\n");
+				app.Expect("\n听\n");
 				var started = DateTime.UtcNow;
-				app.Until("提问 1/2");
-				var screen = app.Until("答题 1/2");
+				app.Expect("提问 1/2");
+				var screen = app.Expect("答题 1/2");
 				// stem 1500 ms, ding 300 ms and question 1000 ms were played one after the other
 				Assert.True((DateTime.UtcNow - started).TotalMilliseconds >= 2500);
 				Assert.Contains("button Ten.", screen);
@@ -96,14 +103,14 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void AnswerBeforeTheTimerAndLetItRunOut()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "模考");
 				Answer(app, "答题 1/2", "Ten.");
-				var screen = app.Until("超时 2/2");
+				var screen = app.Expect("超时 2/2");
 				Assert.DoesNotContain("button 重播", screen);
 				Answer(app, "超时 2/2", "Dogs.");
-				app.Until("答题\n");
+				app.Expect("答题\n");
 
 				var answers = app.Services.LSCQuizList[0].Answers;
 				Assert.Equal(new[] { 1, 1 }, answers.Select(a => a.UserAnswer));
@@ -114,16 +121,16 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void NextFinishAndSeeTheScoreOnTheList()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "模考");
 				Answer(app, "答题 1/2", "Ten.");
 				Answer(app, "答题 2/2", "Dogs.");
 				Answer(app, "答题\n", "His teacher.");
-				app.Until("您已经答完所有题目");
-				app.Do("tap", "button OK");
+				app.Expect("您已经答完所有题目");
+				app.Do("button OK");
 
-				var screen = app.Until("得分");
+				var screen = app.Expect("得分");
 				Assert.Contains("完成： 100% (3/3)", screen);
 				Assert.Contains("得分： 66% (2/3)", screen);
 				Assert.Contains("row 1 Hello, I am Lily.", screen);
@@ -135,30 +142,30 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void ReviewAnAnswerInPracticeAndReplayIt()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "练习");
 				Answer(app, "答题 1/2", "Ten.");
 				Answer(app, "答题 2/2", "Dogs.");
-				var screen = app.Until("回答错误");
+				var screen = app.Expect("回答错误");
 				Assert.Contains("\nTen.\n", screen);
 				Assert.Contains("\nDogs.\n", screen);
 
-				app.Do("tap", "button 播放");
-				app.Until("回答错误");
+				app.Do("button 播放");
+				app.Expect("回答错误");
 				Assert.Equal(1000, Sound.Length);
 
 				// the whole stem, then a word of its third sentence: the stem plays again from that sentence
-				app.Do("tap", "button 播放全文");
-				app.Until("回答错误");
+				app.Do("button 播放全文");
+				app.Expect("回答错误");
 				Assert.Equal(1500, Sound.Length);
 				for (int i = 0; i < 100 && Sound.IsPlaying; i++)
 					System.Threading.Thread.Sleep(50);
-				var review = app.Top<LSCQuizViewModel>();
+				var review = app.Model<LSCQuizViewModel>();
 				var playing = new System.Collections.Concurrent.ConcurrentQueue<int>();
 				review.PropertyChanged += (s, e) => { if (e.PropertyName == "Playing") playing.Enqueue(review.Playing); };
-				app.TapWord("cats.");
-				app.Until("回答错误");
+				TapWord(app, "cats.");
+				app.Expect("回答错误");
 				Assert.Equal(2, playing.First(p => p >= 0));
 			}
 		}
@@ -166,31 +173,31 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void AddAndRemoveAFavouriteAndOpenTheFavourites()
 		{
-			using (var app = ListeningApp.Open())
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "练习");
 				Answer(app, "答题 1/2", "Ten.");
 				Answer(app, "答题 2/2", "Cats.");
-				app.Do("tap", "switch off");
-				app.Until("switch on");
+				app.Do("switch off");
+				app.Expect("switch on");
 				Assert.True(app.Services.IsFavoriateVoiceSentence(Stem1));
-				app.Do("tap", "switch on");
-				app.Until("switch off");
+				app.Do("switch on");
+				app.Expect("switch off");
 				Assert.False(app.Services.IsFavoriateVoiceSentence(Stem1));
-				app.Do("tap", "switch off");
-				app.Until("switch on");
+				app.Do("switch off");
+				app.Expect("switch on");
 
-				app.Type("back");
-				app.Do("tap", "toolbar 收藏");
+				app.Send("back");
+				app.Do("toolbar 收藏");
 				Assert.Equal(1000, Sound.Length);
-				app.Do("tap", "tap ");
-				app.Until("==== 收藏");
+				app.Do("tap ");
+				app.Expect("==== 收藏");
 				Assert.Equal(1500, Sound.Length);
 
-				var favourites = app.Top<FavoriateVoiceViewModel>();
-				PlatformServices.Instance.Invoke(() => { favourites.Voices[0].LongPressGroupCommand.Execute(null, null); return 0; });
-				app.Do("tap", "button 删除");
-				app.Until("没有收藏");
+				var favourites = app.Model<FavoriateVoiceViewModel>();
+				AppDriver.Ui(() => favourites.Voices[0].LongPressGroupCommand.Execute(null, null));
+				app.Do("button 删除");
+				app.Expect("没有收藏");
 				Assert.False(app.Services.IsFavoriateVoiceSentence(Stem1));
 			}
 		}
@@ -198,21 +205,21 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void RestartSyncsTheAnswersToTheServer()
 		{
-			using (var app = ListeningApp.Open(s =>
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102, s =>
 			{
 				s.LSCSetMode(1);
 				s.LSCSaveResultToCatch(Quiz1, Answered(AnswerType.Answered, 1, 2));
 				s.LSCSaveResultToCatch(Quiz2, Answered(AnswerType.Answered, 2));
 			}))
 			{
-				app.Do("tap", "button 重新开始");
-				app.Until("请按确定将答案同步到服务器");
-				app.Do("tap", "button 确定");
-				var screen = app.Until("button 模考");
+				app.Do("button 重新开始");
+				app.Expect("请按确定将答案同步到服务器");
+				app.Do("button 确定");
+				var screen = app.Expect("button 模考");
 				Assert.Contains("button 练习", screen);
 				Assert.Equal(0, app.Services.LSCGetMode());
 
-				var saved = ListeningApp.Server.Service.Answers;
+				var saved = AppDriver.Host.Service.Answers;
 				var user = app.Services.Student.UserID + "/102/lsc:";
 				Assert.True(saved[user + "1:0"].Correct);
 				Assert.False(saved[user + "1:1"].Correct);
@@ -223,7 +230,7 @@ namespace DALRIDEX.Tests.Listening
 		[Fact]
 		public void ReportScoresOnlyInTimeAnswersAndCountsLateOnesCorrect()
 		{
-			using (var app = ListeningApp.Open(s =>
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102, s =>
 			{
 				s.LSCSaveResultToCatch(Quiz1, new List<LSCAnswerInfo>
 				{
@@ -232,7 +239,7 @@ namespace DALRIDEX.Tests.Listening
 				});
 			}))
 			{
-				var screen = app.Until("得分");
+				var screen = app.Expect("得分");
 				Assert.Contains("完成： 66% (2/3)", screen);
 				Assert.Contains("得分： 33% (1/3)", screen);
 				Assert.Contains("正确： 66% (2/3 含超时后答案)", screen);

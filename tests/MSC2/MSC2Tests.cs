@@ -1,102 +1,46 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reactive;
-using System.Threading;
-using Acr.XamForms.UserDialogs;
-using LearningService;
 using MulitSelectChoiceTest;
 using NortaTra;
-using NortaTra.Infrastructure;
-using Utility.Droid.Base;
-using XLabs.Caching;
-using XLabs.Forms.Mvvm;
-using XLabs.Ioc;
-using XLabs.Platform.Device;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
+using static DALRIDEX.Tests.AppDriver;
 
 namespace DALRIDEX.Tests.MSC2
 {
 	/// <summary>The MSC2 screens on the UI thread of the host's platform services, against the learning service stand-in.</summary>
-	public class MSC2Tests
+	public class MSC2Tests : IDisposable
 	{
-		static readonly LearningServiceHost Host = StartHost();
-
-		static LearningServiceHost StartHost()
-		{
-			var host = new LearningServiceHost();
-			host.Start();
-			return host;
-		}
-
+		AppDriver app;
 		FFServices services;
-		NavigationPage screen;
 
 		/// <summary>A new user signs in and opens the single choice activity of the seed, as LPTActivityViewModel does.</summary>
 		void OpenActivity()
 		{
-			Forms.Init(new global::Android.App.Activity(), null);
-			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
-			var container = new SimpleContainer();
-			container.Register<IDevice>(new AndroidDevice());
-			Resolver.SetResolver(container.GetResolver());
-			services = new FFServices(new EncryptionUtility(), new InMemorySimpleCache());
-			container.Register<IFFServices>(services);
-			container.Register<IUserDialogService>(new UserDialogService());
-			ViewFactory.Register(typeof(MSC2QuizListView), typeof(MSC2QuizListViewModel));
-			ViewFactory.Register(typeof(MSC2QuizView), typeof(MSC2QuizViewModel));
-
-			var login = new AutoResetEvent(false);
-			services.UserValidateEvent += (s, e) => login.Set();
-			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
-			Assert.True(login.WaitOne(30000));
-			services.Operation.LPTSelected(1);
-			services.Operation.UNTSelected(11);
-			services.Operation.ACTSelected(103);
-			services.PMPNavigationLevel = 2;
-			screen = UI(() => new NavigationPage(ViewFactory.CreatePage<MSC2QuizListViewModel>()));
-			new Phone(UI(() => new Application() { MainPage = screen }));
+			app = AppDriver.Open<MSC2QuizListViewModel>(103);
+			services = app.Services;
 		}
 
-		/// <summary>The host's screen: the page on top appears and the one it covers disappears.</summary>
-		class Phone : FormsApplicationActivity
+		public void Dispose()
 		{
-			public Phone(Application application)
-			{
-				LoadApplication(application);
-			}
-		}
-
-		static T UI<T>(Func<T> func)
-		{
-			return PlatformServices.Instance.Invoke(func);
-		}
-
-		static void Until(Func<bool> condition)
-		{
-			for (int i = 0; i < 300 && !UI(condition); i++)
-			{
-				Thread.Sleep(100);
-			}
-			Assert.True(UI(condition), "not reached within 30 s");
+			app?.Dispose();
 		}
 
 		Page Top
 		{
-			get { return UI(() => screen.CurrentPage); }
+			get { return app.Top; }
 		}
 
 		/// <summary>The rows of the page's list as the screen shows them.</summary>
 		string[] Rows()
 		{
-			return UI(() => Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
+			return Ui(() => Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
 		}
 
 		void Pick(string row)
 		{
-			UI(() =>
+			Ui(() =>
 			{
 				var list = Top.Descendants().OfType<ListView>().Single();
 				var cell = list.TemplatedItems.First(c => ((TextCell)c).Text == row);
@@ -107,7 +51,7 @@ namespace DALRIDEX.Tests.MSC2
 
 		void Press(string button)
 		{
-			UI(() => { Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); return 0; });
+			Ui(() => { Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); return 0; });
 		}
 
 		/// <summary>Picks a quiz of the loaded list and returns the quiz screen it opens.</summary>
@@ -117,18 +61,19 @@ namespace DALRIDEX.Tests.MSC2
 			Until(() => Rows().Length == 2);
 			Pick(quiz);
 			Until(() => Top.BindingContext is MSC2QuizViewModel);
-			return UI(() => (MSC2QuizViewModel)Top.BindingContext);
+			return Ui(() => (MSC2QuizViewModel)Top.BindingContext);
 		}
 
 		void Answer(MSC2QuizViewModel quiz, bool correct)
 		{
-			Pick(UI(() => quiz.Options.First(o => o.isCorrect == correct).ToString()));
+			Pick(Ui(() => quiz.Options.First(o => o.isCorrect == correct).ToString()));
 		}
 
 		[Fact]
 		public void AnMSC2ActivityListsItsQuizzes()
 		{
 			// From the app's start: the welcome notice, the learning path, unit 1, the single choice activity.
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", null); // as `dotnet run` starts it, with its own service
 			var shown = new StringWriter();
 			DroidHost.Program.Run(new StringReader("tap 1\npick 7\npick 2\npick 4\nquit\n"), shown);
 			Assert.Contains("==== 单项选择列表 ====\n[1] row  I ___ a student.\n[2] row  They ___ my friends.", shown.ToString().Replace("\r", ""));
@@ -166,7 +111,7 @@ namespace DALRIDEX.Tests.MSC2
 		{
 			var quiz = OpenQuiz(" I ___ a student.");
 			Answer(quiz, true);
-			UI(() => screen.SendBackButtonPressed());
+			app.Send("back");
 			string key = services.Student.UserID + "/103/msc2:1";
 			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
 			Assert.True(Host.Service.Answers[key].Correct);

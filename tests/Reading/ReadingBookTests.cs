@@ -1,22 +1,112 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ReadingBookVTS;
 using ReadingBookVTS.ViewModel;
 using ReadingBookVTS.Views;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using XLabs.Forms.Mvvm;
 using Xunit;
-using static DALRIDEX.Tests.Reading.Reader;
+using static DALRIDEX.Tests.AppDriver;
 
 namespace DALRIDEX.Tests.Reading
 {
 	/// <summary>The reading book's jobs, as a reader does them from the book list on the app's screen.</summary>
 	public class ReadingBookTests
 	{
+		static readonly List<ActionSheetArguments> sheets = new List<ActionSheetArguments>();
+
+		static ReadingBookTests()
+		{
+			MessagingCenter.Subscribe<Page, ActionSheetArguments>(sheets, Page.ActionSheetSignalName, (page, sheet) =>
+			{
+				lock (sheets)
+					sheets.Add(sheet);
+			});
+		}
+
+		/// <summary>The action sheets shown since the start, with the given title.</summary>
+		static List<ActionSheetArguments> Sheets(string title)
+		{
+			lock (sheets)
+				return sheets.Where(s => s.Title == title).ToList();
+		}
+
+		static IEnumerable<Element> All(Element element)
+		{
+			yield return element;
+			foreach (var child in ((IElementController)element).LogicalChildren)
+				foreach (var e in All(child))
+					yield return e;
+		}
+
+		static List<VTSWordControlNew> Words(AppDriver reader)
+		{
+			return Ui(() => All(reader.Top).OfType<VTSWordControlNew>().ToList());
+		}
+
+		static Label Label(VTSWordControlNew word)
+		{
+			return (Label)word.Content;
+		}
+
+		/// <summary>What the screen does when the finger taps, long-presses or swipes the view.</summary>
+		static void Tap(View view)
+		{
+			Ui(() => view.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(view));
+		}
+
+		static void LongPress(View view)
+		{
+			Ui(() => view.GestureRecognizers.OfType<ClickGestureRecognizer>().First(c => c.Buttons == ButtonsMask.Secondary).SendClicked(view, ButtonsMask.Secondary));
+		}
+
+		/// <summary>The page's picture, which takes the taps and swipes.</summary>
+		static View Picture(AppDriver reader)
+		{
+			return Ui(() => All(reader.Top).OfType<XLabs.Forms.Controls.GesturesContentView>().First());
+		}
+
+		static RBKVTSCoverViewModel OpenCover(AppDriver reader)
+		{
+			Until(() => reader.Model<RBKVTSQuizListViewModel>()?.Quizzes.Count > 0);
+			Ui(() =>
+			{
+				var list = All(reader.Top).OfType<ListView>().Single();
+				list.NotifyRowTapped(0, list.TemplatedItems[0]);
+			});
+			Until(() => reader.Model<RBKVTSCoverViewModel>()?.PictureData != null);
+			return reader.Model<RBKVTSCoverViewModel>();
+		}
+
+		/// <summary>From the list to the first page, its picture, text and voice at hand.</summary>
+		static RBKVTSPage2ViewModel StartReading(AppDriver reader)
+		{
+			OpenCover(reader);
+			Ui(() => All(reader.Top).OfType<Button>().Single(b => b.Text == "开始阅读").SendClicked());
+			return PageShown(reader);
+		}
+
+		static RBKVTSPage2ViewModel PageShown(AppDriver reader)
+		{
+			Until(() => reader.Model<RBKVTSPage2ViewModel>()?.AudioStream.Length > 0);
+			return reader.Model<RBKVTSPage2ViewModel>();
+		}
+
+		/// <summary>Swipes the picture and waits for the page's voice, or for the page to be left.</summary>
+		static void Swipe(AppDriver reader, RBKVTSPage2ViewModel page, SwipeDirection direction)
+		{
+			var voice = page.AudioStream;
+			var picture = Picture(reader);
+			Ui(() => picture.GestureRecognizers.OfType<SwipeGestureRecognizer>().First(r => r.Direction == direction).SendSwiped(picture, direction));
+			Until(() => page.AudioStream != voice || reader.Top.BindingContext != page);
+		}
+
 		[Fact]
 		public void BookListShowsTheActivitysBooks()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
 				Until(() => reader.Model<RBKVTSQuizListViewModel>().Quizzes.Count > 0);
 				var rows = Ui(() => All(reader.Top).OfType<ListView>().Single().TemplatedItems.Select(c => All(c).OfType<Label>().Last().Text).ToList());
@@ -28,9 +118,9 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void PickingABookShowsItsCover()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				var cover = reader.OpenCover();
+				var cover = OpenCover(reader);
 				Assert.IsType<RBKVTSCoverView>(reader.Top);
 				Assert.Equal("The Black Cat", Ui(() => reader.Top.Title));
 				Assert.Same(cover.PictureData, Ui(() => All(reader.Top).OfType<Image>().Single().Source));
@@ -40,13 +130,13 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void StartReadingShowsTheFirstPageWithItsPictureTextAndVoice()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
 				int help = Sheets("使用说明").Count;
-				var page = reader.StartReading();
+				var page = StartReading(reader);
 				Assert.Equal("1/2", Ui(() => reader.Top.Title));
 				Assert.NotNull(page.PictureData);
-				Assert.Equal("This is a cat. It is black.", string.Join(" ", reader.Words.Select(w => Label(w).Text)));
+				Assert.Equal("This is a cat. It is black.", string.Join(" ", Words(reader).Select(w => Label(w).Text)));
 				Assert.True(page.AudioStream.Length > 2000);
 				Until(() => Sheets("使用说明").Count == help + 1);
 			}
@@ -55,17 +145,17 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void TappingThePictureReadsThePageAloudAndHighlightsEachWordAsItIsSpoken()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				var page = reader.StartReading();
+				var page = StartReading(reader);
 				var spoken = new List<int>();
 				page.PropertyChanged += (s, e) =>
 				{
 					if (e.PropertyName == "HighLightWord")
 						spoken.Add(page.HighLightWord);
 				};
-				var words = reader.Words;
-				Tap(reader.Picture);
+				var words = Words(reader);
+				Tap(Picture(reader));
 				Assert.True(Sound.IsPlaying);
 				Until(() => page.Playing == 1 && Label(words[4]).TextColor == Color.Red && words[4].BackgroundColor == Color.Silver);
 				Until(() => !Sound.IsPlaying);
@@ -77,10 +167,10 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void TappingAWordReadsItsSentenceOnly()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				reader.StartReading();
-				var words = reader.Words;
+				StartReading(reader);
+				var words = Words(reader);
 				Tap(words[5]);
 				Assert.True(Sound.IsPlaying);
 				Assert.InRange(Sound.CurrentTime, 1200, 2000);
@@ -94,10 +184,10 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void LongPressingAWordLooksItUp()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				reader.StartReading();
-				LongPress(reader.Words[3]);
+				StartReading(reader);
+				LongPress(Words(reader)[3]);
 				Until(() => Sheets("cat").Count == 1);
 				Assert.Equal(new[] { "n. 猫" }, Sheets("cat")[0].Buttons);
 			}
@@ -106,15 +196,15 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void SwipingTurnsThePagesAndPastTheFirstGoesBackToTheCover()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				var page = reader.StartReading();
-				reader.Swipe(page, SwipeDirection.Left);
+				var page = StartReading(reader);
+				Swipe(reader, page, SwipeDirection.Left);
 				Assert.Equal("2/2", Ui(() => reader.Top.Title));
-				Assert.Equal("The cat sits on the mat.", string.Join(" ", reader.Words.Select(w => Label(w).Text)));
-				reader.Swipe(page, SwipeDirection.Right);
+				Assert.Equal("The cat sits on the mat.", string.Join(" ", Words(reader).Select(w => Label(w).Text)));
+				Swipe(reader, page, SwipeDirection.Right);
 				Assert.Equal("1/2", Ui(() => reader.Top.Title));
-				reader.Swipe(page, SwipeDirection.Right);
+				Swipe(reader, page, SwipeDirection.Right);
 				Until(() => reader.Top is RBKVTSCoverView);
 			}
 		}
@@ -122,9 +212,9 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void HelpListsTheGestures()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				reader.StartReading();
+				StartReading(reader);
 				int shown = Sheets("使用说明").Count;
 				Ui(() => ((IMenuItemController)reader.Top.ToolbarItems.Single(t => t.Text == "帮助")).Activate());
 				Until(() => Sheets("使用说明").Count == shown + 1);
@@ -135,11 +225,11 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void SwipingPastTheLastPageGoesBackToTheCover()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
-				var page = reader.StartReading();
-				reader.Swipe(page, SwipeDirection.Left);
-				reader.Swipe(page, SwipeDirection.Left);
+				var page = StartReading(reader);
+				Swipe(reader, page, SwipeDirection.Left);
+				Swipe(reader, page, SwipeDirection.Left);
 				Until(() => reader.Top is RBKVTSCoverView);
 			}
 		}
@@ -147,12 +237,12 @@ namespace DALRIDEX.Tests.Reading
 		[Fact]
 		public void APageOpenedWhileItsBookIsDownloadingShowsWhenTheTextArrives()
 		{
-			using (var reader = new Reader())
+			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
 				Until(() => reader.Model<RBKVTSQuizListViewModel>().Quizzes.Count > 0);
 				reader.Services.RBKVTSCurrentBook = reader.Model<RBKVTSQuizListViewModel>().Quizzes[0];
 				Ui(() => reader.Top.Navigation.PushAsync(ViewFactory.CreatePage(typeof(RBKVTSPage2ViewModel))));
-				reader.PageShown();
+				PageShown(reader);
 				Assert.Equal("1/2", Ui(() => reader.Top.Title));
 			}
 		}

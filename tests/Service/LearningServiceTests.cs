@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using LearningService;
 using NortaTra;
 using NortaTra.Activities.DCT;
@@ -14,72 +12,19 @@ using NortaTra.Infrastructure;
 using Utility.Base;
 using Utility.Droid.Base;
 using XLabs.Caching;
-using XLabs.Ioc;
-using XLabs.Platform.Device;
-using Android.App;
-using Xamarin.Forms;
 using Xunit;
+using static DALRIDEX.Tests.AppDriver;
 
 namespace DALRIDEX.Tests.Service
 {
 	/// <summary>Drives FFServices, built as the program builds it, against the learning service stand-in on a loopback port.</summary>
 	public class LearningServiceTests
 	{
-		static readonly LearningServiceHost Host = StartHost();
-
-		static LearningServiceHost StartHost()
-		{
-			var host = new LearningServiceHost();
-			host.Start();
-			return host;
-		}
-
-		/// <summary>Collects the PMPEventArgs an FFServices event raises on WCF threads.</summary>
-		class Events
-		{
-			readonly BlockingCollection<PMPEventArgs> raised = new BlockingCollection<PMPEventArgs>();
-
-			public void On(object sender, PMPEventArgs e)
-			{
-				this.raised.Add(e);
-			}
-
-			public PMPEventArgs Next(Func<PMPEventArgs, bool> until = null)
-			{
-				PMPEventArgs e;
-				do
-				{
-					Assert.True(this.raised.TryTake(out e, 30000), "no event within 30 s");
-				}
-				while (until != null && !until(e));
-				return e;
-			}
-		}
-
-		/// <summary>Registers a new device user; FFServices then logs in with the credentials the server issued.</summary>
 		static FFServices SignedIn(InMemorySimpleCache cache = null, IEncryptionUtility encryption = null)
 		{
-			Forms.Init(new Activity(), null);
-			var container = new SimpleContainer();
-			container.Register<IDevice>(new AndroidDevice());
-			Resolver.SetResolver(container.GetResolver());
-			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", Host.BaseAddress);
-			var services = new FFServices(encryption ?? new EncryptionUtility(), cache ?? new InMemorySimpleCache());
-			var login = new Events();
-			services.UserValidateEvent += login.On;
-			Assert.Equal(0, services.BeginRegisterNewUser(Guid.NewGuid().ToString()));
-			Assert.Equal(0, login.Next().Code);
+			var services = SignIn(Phone(cache, encryption));
 			Assert.NotEqual(0, services.Student.UserID);
 			return services;
-		}
-
-		static void Until(Func<bool> condition)
-		{
-			for (int i = 0; i < 300 && !condition(); i++)
-			{
-				Thread.Sleep(100);
-			}
-			Assert.True(condition(), "not reached within 30 s");
 		}
 
 		static void Select(FFServices services, int lpt, int unt, int act)
