@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows.Input;
 using Xamarin.Forms;
 
-namespace DALRIDEX.Common
+namespace NortaTra.Controls
 {
     /// <summary>
     /// Hands an element's event to a command as EventPattern&lt;object, object&gt;(sender, args).
