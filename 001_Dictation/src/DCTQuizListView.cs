@@ -99,14 +99,7 @@ namespace Dictation
         public int ListViewHeight
         {
             get { return m_ListViewHeight; }
-            set
-            {
-                if (m_ListViewHeight != value)
-                {
-                    m_ListViewHeight = value;
-                    RaisePropertyChanged("ListViewHeight");
-                }
-            }
+            set { if (this.SetProperty(ref m_ListViewHeight, value)) RaisePropertyChanged("ListViewHeight"); }
         }
         
        

@@ -64,11 +64,7 @@ namespace ListenComprehension.ViewModel
             get { return m_ListViewHeight; }
             set
             {
-                if (m_ListViewHeight != value)
-                {
-                    m_ListViewHeight = value;
-                    RaisePropertyChanged("ListViewHeight");
-                }
+                if (SetProperty(ref m_ListViewHeight, value)) RaisePropertyChanged("ListViewHeight");
             }
         }
         private ObservableCollection<LSC> m_QuizzesInternal = new ObservableCollection<LSC>();
