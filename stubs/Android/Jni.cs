@@ -113,9 +113,14 @@ namespace Android.Runtime
 		{
 			if (FindJava(name, signature, isStatic) == null && FindManaged(name, signature) == null && !(name == "<init>" && !isStatic))
 				throw new InvalidOperationException(string.Format("java.lang.NoSuchMethodError: {0}.{1}{2}", Name, name, signature));
-			var end = signature.IndexOf(')');
+			return new JavaMethod { Class = this, Name = name, Signature = signature, Static = isStatic, Parameters = Parameters(signature), Return = signature[signature.IndexOf(')') + 1] };
+		}
+
+		// the first character of each parameter's type in a method signature
+		static char[] Parameters(string signature)
+		{
 			var parameters = new List<char>();
-			for (var k = 1; k < end; k++)
+			for (var k = 1; signature[k] != ')'; k++)
 			{
 				parameters.Add(signature[k]);
 				while (signature[k] == '[')
@@ -123,29 +128,16 @@ namespace Android.Runtime
 				if (signature[k] == 'L')
 					k = signature.IndexOf(';', k);
 			}
-			return new JavaMethod { Class = this, Name = name, Signature = signature, Static = isStatic, Parameters = parameters.ToArray(), Return = signature[end + 1] };
+			return parameters.ToArray();
 		}
 
 		internal MethodInfo FindJava(string name, string signature, bool isStatic)
 		{
 			if (Impl == null)
 				return null;
-			var count = Count(signature);
+			var count = Parameters(signature).Length;
 			var flags = BindingFlags.Public | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
 			return Impl.GetMethods(flags).FirstOrDefault(m => m.Name == (name == "<init>" ? "init" : name) && m.GetParameters().Length == count);
-		}
-
-		static int Count(string signature)
-		{
-			var count = 0;
-			for (var k = 1; signature[k] != ')'; k++, count++)
-			{
-				while (signature[k] == '[')
-					k++;
-				if (signature[k] == 'L')
-					k = signature.IndexOf(';', k);
-			}
-			return count;
 		}
 
 		// the managed method [Register]-ed under this Java name and signature, directly, as an override, or through an interface
