@@ -397,9 +397,7 @@ namespace Android.Runtime
 				var java = c.FindJava(method.Name, method.Signature, method.Static);
 				if (java != null)
 				{
-					var parameters = java.GetParameters();
-					var values = args.Select((a, k) => parameters[k].ParameterType == typeof(string) && a is JavaString ? ((JavaString)a).Value : a).ToArray();
-					var result = java.Invoke(method.Static ? null : self, values);
+					var result = java.Invoke(method.Static ? null : self, JavaArguments(java, args));
 					return result is string ? new JavaString { Value = (string)result } : result;
 				}
 			}
@@ -412,12 +410,16 @@ namespace Android.Runtime
 			{
 				var init = c.FindJava("<init>", method.Signature, false);
 				if (init != null)
-				{
-					var parameters = init.GetParameters();
-					return init.Invoke(self, args.Select((a, k) => parameters[k].ParameterType == typeof(string) && a is JavaString ? ((JavaString)a).Value : a).ToArray());
-				}
+					return init.Invoke(self, JavaArguments(init, args));
 			}
 			return null;
+		}
+
+		// the arguments as a stand-in's Java code takes them: a java.lang.String as a string where it asks for one
+		static object[] JavaArguments(MethodInfo java, object[] args)
+		{
+			var parameters = java.GetParameters();
+			return args.Select((a, k) => parameters[k].ParameterType == typeof(string) && a is JavaString ? ((JavaString)a).Value : a).ToArray();
 		}
 
 		static object ToManaged(object value, Type type)
