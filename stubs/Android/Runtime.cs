@@ -82,8 +82,7 @@ namespace Java.Interop
 					registrations.GetMethod("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 				foreach (var type in assembly.GetTypes().Where(t => typeof(IJavaObject).IsAssignableFrom(t) && !t.IsGenericTypeDefinition))
 					lock (packages)
-						if (!registered.ContainsKey(JNIEnv.GetJniName(type)))
-							registered[JNIEnv.GetJniName(type)] = type;
+						registered.TryAdd(JNIEnv.GetJniName(type), type);
 			}
 		}
 
