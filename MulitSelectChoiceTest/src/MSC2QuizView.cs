@@ -19,7 +19,7 @@ namespace MulitSelectChoiceTest
 
     /// <summary>
     /// One MSC2 quiz at a time: choose an option to see the result, then go on to the next. The
-    /// answers go to the server when the quizzes run out and when the page closes.
+    /// answers go to the server when the page closes, as it does when the quizzes run out.
     /// </summary>
     [ViewType(typeof(MSC2QuizView))]
     public class MSC2QuizViewModel : ViewModel
@@ -144,7 +144,7 @@ namespace MulitSelectChoiceTest
         public Command NextCommand { get; private set; }
 
         /// <summary>
-        /// Shows the quiz after this one; after the last, saves the answers and goes back.
+        /// Shows the quiz after this one; after the last, goes back, which saves the answers.
         /// </summary>
         private void OnNext()
         {
@@ -153,7 +153,6 @@ namespace MulitSelectChoiceTest
                 ShowQuiz(iServices.GetMSC2Quiz(Quiz.DisplaySequence + 1));
                 return;
             }
-            iServices.BeginSaveMSC2Answers();
             iDialog.Alert("完成", null, "OK");
             NavigationService.GoBack();
         }
