@@ -1,44 +1,41 @@
 namespace NortaTra.Infrastructure {
     /// <summary>
-    /// Result codes of the service calls and of the Begin... methods, with the values of the RESULT_
-    /// constants in Constants.cs.
+    /// Result codes of the service calls and of the Begin... methods: the RESULT_ constants of
+    /// Constants.cs under the names their callers use.
     /// </summary>
     public enum PMPDataErrorStatus {
+        Success = Constants.RESULT_Success,
         /// <summary>
-        /// Constants.RESULT_Success.
+        /// The request was sent; the answer comes with the event.
         /// </summary>
-        Success = 0,
+        CommandInProcess = Constants.RESULT_Downloading,
         /// <summary>
-        /// The request was sent; the answer comes with the event (Constants.RESULT_Downloading).
+        /// The signature or key of the request was not accepted.
         /// </summary>
-        CommandInProcess = -2,
+        InValidKey = Constants.RESULT_InvalideParameter,
         /// <summary>
-        /// The signature or key of the request was not accepted (Constants.RESULT_InvalideParameter).
+        /// No user is saved on this device.
         /// </summary>
-        InValidKey = -10,
+        LoginIDNotExist = Constants.RESULT_NoSupport,
         /// <summary>
-        /// No user is saved on this device (Constants.RESULT_NoSupport).
+        /// The request needs the network and there is none.
         /// </summary>
-        LoginIDNotExist = -11,
+        NoNetworkAccess = Constants.RESULT_NoNetworkConnection,
         /// <summary>
-        /// The request needs the network and there is none (Constants.RESULT_NoNetworkConnection).
+        /// A picture or save is already in progress.
         /// </summary>
-        NoNetworkAccess = -12,
+        Image_GettingPicture = Constants.RESULT_Busy,
         /// <summary>
-        /// A picture or save is already in progress (Constants.RESULT_Busy).
+        /// The downloads allowed in one run are used up.
         /// </summary>
-        Image_GettingPicture = -13,
+        Image_ConnectionLimited = Constants.RESULT_OverLimitation,
         /// <summary>
-        /// The downloads allowed in one run are used up (Constants.RESULT_OverLimitation).
+        /// The call to the service failed.
         /// </summary>
-        Image_ConnectionLimited = 14,
+        InternetException = Constants.RESULT_ErrorCommunication_Normal,
         /// <summary>
-        /// The call to the service failed (Constants.RESULT_ErrorCommunication_Normal).
+        /// The call to the service failed and the data at hand was kept.
         /// </summary>
-        InternetException = 1000,
-        /// <summary>
-        /// The call to the service failed and the data at hand was kept (Constants.RESULT_ErrorCommunication_Serious).
-        /// </summary>
-        InternetExceptionProcessed = 1001,
+        InternetExceptionProcessed = Constants.RESULT_ErrorCommunication_Serious,
     }
 }
