@@ -1,8 +1,6 @@
 using System.Linq;
 using BRIDAVAN;
-using NortaTra;
 using Xamarin.Forms;
-using XLabs.Ioc;
 using Xunit;
 
 namespace DALRIDEX.Tests.App
@@ -23,7 +21,7 @@ namespace DALRIDEX.Tests.App
 			using (var app = AppDriver.Start())
 			{
 				ToPaths(app);
-				var user = Resolver.Resolve<IFFServices>().Student.UserID;
+				var user = app.Services.Student.UserID;
 				Assert.True(AppDriver.Host.Service.Accounts.ContainsKey(user));
 			}
 		}
@@ -34,7 +32,7 @@ namespace DALRIDEX.Tests.App
 			using (var app = AppDriver.Start())
 			{
 				ToPaths(app);
-				var account = AppDriver.Host.Service.Accounts[Resolver.Resolve<IFFServices>().Student.UserID];
+				var account = AppDriver.Host.Service.Accounts[app.Services.Student.UserID];
 				app.Do("toolbar 退出");
 				app.Do("button 注销");
 				app.Do("button OK");
@@ -61,8 +59,7 @@ namespace DALRIDEX.Tests.App
 				app.Do("小学英语 三年级");
 				app.Do("Unit 1 Hello");
 				app.Expect("单项选择列表");
-				var page = (Page)Application.Current.MainPage.Navigation.NavigationStack.Last();
-				var banner = page.FindByName<BRIDAVANBanner>("abBanner");
+				var banner = app.Top.FindByName<BRIDAVANBanner>("abBanner");
 				AppDriver.Until(() => banner.ADCounter > 0);
 			}
 		}
@@ -112,7 +109,7 @@ namespace DALRIDEX.Tests.App
 			using (var app = AppDriver.Start())
 			{
 				ToPaths(app);
-				AppDriver.Host.Service.Memberships.Add(Resolver.Resolve<IFFServices>().Student.UserID + "/00000000-0000-0000-0005-000000000001");
+				AppDriver.Host.Service.Memberships.Add(app.Services.Student.UserID + "/00000000-0000-0000-0005-000000000001");
 				app.Do("swipe left");
 				Assert.Contains("toolbar 添加", app.Expect("button 三年级一班"));
 			}
@@ -131,7 +128,7 @@ namespace DALRIDEX.Tests.App
 				app.Do("entry 请在这里输入反馈信息", "很好用");
 				app.Do("button 提交");
 				app.Expect("谢谢您的反馈");
-				var user = Resolver.Resolve<IFFServices>().Student.UserID;
+				var user = app.Services.Student.UserID;
 				AppDriver.Until(() => AppDriver.Host.Service.Feedback.Any(f => f.Key == user && f.Value.Catalog == 1 && f.Value.UserText == "[建议] 很好用"));
 			}
 		}

@@ -23,19 +23,16 @@ namespace DALRIDEX.Tests.Core
 		[Fact]
 		public void TheServiceNotificationIsShownOnceAndSavedForTheNextStart()
 		{
-			var host = new LearningServiceHost();
-			host.Start();
 			var cache = new InMemorySimpleCache();
-			Assert.True(SignIn(Create(cache, host.BaseAddress)).NotificationInformaiton.DisplayNow);
+			Assert.True(SignIn(Create(cache, Host.BaseAddress)).NotificationInformaiton.DisplayNow);
 
-			var restarted = Create(cache, host.BaseAddress);
+			var restarted = Create(cache, Host.BaseAddress);
 			var alive = new Events();
 			restarted.UserAliveEvent += alive.On;
 			restarted.IsUserAlive();
 			Assert.Equal(0, alive.Next().Code);
 			Assert.NotEqual(0, restarted.NotificationInformaiton.ID);
 			Assert.False(restarted.NotificationInformaiton.DisplayNow);
-			host.Stop();
 		}
 
 		[Fact]

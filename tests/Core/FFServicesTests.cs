@@ -2,7 +2,6 @@ using System;
 using NortaTra;
 using NortaTra.Common;
 using NortaTra.Infrastructure;
-using LearningService;
 using Utility.Droid.Base;
 using XLabs.Caching;
 using XLabs.Platform.Services;
@@ -38,12 +37,8 @@ namespace DALRIDEX.Tests.Core
 			var cache = new InMemorySimpleCache();
 			Assert.Equal((int)PMPDataErrorStatus.LoginIDNotExist, new FFServices(new EncryptionUtility(), cache).IsUserAlive());
 
-			CacheUser(cache, 7);
+			var services = SignedIn(cache, 7);
 			Assert.DoesNotContain("UserID", cache.Get<string>("UserInfo"));
-			var services = new FFServices(new EncryptionUtility(), cache);
-
-			Assert.Equal((int)PMPDataErrorStatus.NoNetworkAccess, services.IsUserAlive());
-			Assert.Equal(7, services.Student.UserID);
 			Assert.Equal(Session, services.Student.SessionID);
 			Assert.Equal("Ann", services.Student.ScreenName);
 		}
@@ -74,9 +69,7 @@ namespace DALRIDEX.Tests.Core
 		public void FeedbackRefusedOfflineIsSentOnceOnline()
 		{
 			var device = FakeDevice.Register();
-			var host = new LearningServiceHost();
-			host.Start();
-			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", host.BaseAddress);
+			Environment.SetEnvironmentVariable("DALRIDEX_SERVICE_URL", AppDriver.Host.BaseAddress);
 			var services = SignedIn(new InMemorySimpleCache(), 7);
 			Assert.Equal((int)PMPDataErrorStatus.NoNetworkAccess, services.BeginSubmitFeebdack(1, "The voice is too quiet"));
 

@@ -7,8 +7,6 @@ namespace DALRIDEX.Tests.Dictation
 	/// <summary>The rules the dictation screen rests on: the score's penalties, the hint's patience, the return key.</summary>
 	public class DictationRuleTests
 	{
-		const string First = "我喜欢苹果。";
-
 		[Fact]
 		public void WordOutOfOrderAndCorrectedWordCostFiveEach()
 		{

@@ -9,7 +9,7 @@ namespace DALRIDEX.Tests.Dictation
 	/// <summary>The dictation jobs, as a new user does them on the text screen.</summary>
 	public class DictationTests
 	{
-		const string First = "我喜欢苹果。";
+		internal const string First = "我喜欢苹果。";
 		const string Second = "汤姆有一个红色的书包。";
 
 		/// <summary>Sets the entry's text as the phone's keyboard does, key by key, without leaving it; "\n" is the return key.</summary>
@@ -115,7 +115,7 @@ namespace DALRIDEX.Tests.Dictation
 		}
 
 		[Fact]
-		public void SentenceGivenUpGoesIntoTheFavourites()
+		public void SentenceGivenUpGoesIntoTheFavouritesIsPractisedAndDeleted()
 		{
 			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
 			{
@@ -124,18 +124,6 @@ namespace DALRIDEX.Tests.Dictation
 				screen.Send("back");
 				screen.Do("收藏");
 				screen.Expect("row I ___ ___");
-			}
-		}
-
-		[Fact]
-		public void FavouriteIsPractisedAndDeleted()
-		{
-			using (var screen = AppDriver.Open<DCTQuizListViewModel>(101))
-			{
-				screen.Do(First);
-				screen.Do("放弃");
-				screen.Send("back");
-				screen.Do("收藏");
 				screen.Do("I ___ ___");
 				screen.Do("entry", "like");
 				screen.Expect("得分：65");

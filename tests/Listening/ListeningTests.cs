@@ -8,10 +8,9 @@ using ListenComprehension.ViewModel;
 using NortaTra.Activities.LSC;
 using NortaTra.Infrastructure;
 using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using XLabs.Forms.Controls;
-using XLabs.Platform.Services.Sound;
 using Xunit;
+using static DALRIDEX.Tests.AppDriver;
 
 namespace DALRIDEX.Tests.Listening
 {
@@ -46,11 +45,6 @@ namespace DALRIDEX.Tests.Listening
 			app.Send("tap " + Regex.Match(screen, @"^\[(\d+)\] tap \r?\n" + Regex.Escape(word), RegexOptions.Multiline).Groups[1].Value);
 		}
 
-		static ISoundService Sound
-		{
-			get { return AppDriver.Sound; }
-		}
-
 		/// <summary>Answers kept on the device for a quiz, as the quiz screen keeps them.</summary>
 		static List<LSCAnswerInfo> Answered(AnswerType result, params int[] answers)
 		{
@@ -69,22 +63,8 @@ namespace DALRIDEX.Tests.Listening
 			}
 		}
 
-		[Theory]
-		[InlineData("模考", 1)]
-		[InlineData("练习", 2)]
-		public void StartExamOrPracticeMode(string button, int mode)
-		{
-			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
-			{
-				Start(app, button);
-				app.Expect("\n听\n");
-				Assert.Equal(mode, app.Services.LSCGetMode());
-				Assert.NotNull(app.Model<LSCQuizViewModel>());
-			}
-		}
-
 		[Fact]
-		public void HearTheStemTheDingAndTheQuestion()
+		public void StartTheExamAndHearTheStemTheDingAndTheQuestion()
 		{
 			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
@@ -97,6 +77,8 @@ namespace DALRIDEX.Tests.Listening
 				Assert.True((DateTime.UtcNow - started).TotalMilliseconds >= 2500);
 				Assert.Contains("button Ten.", screen);
 				Assert.Equal(1000, Sound.Length);
+				Assert.Equal(1, app.Services.LSCGetMode());
+				Assert.NotNull(app.Model<LSCQuizViewModel>());
 			}
 		}
 
@@ -140,11 +122,14 @@ namespace DALRIDEX.Tests.Listening
 		}
 
 		[Fact]
-		public void ReviewAnAnswerInPracticeAndReplayIt()
+		public void PracticeThenReviewAnAnswerAndReplayIt()
 		{
 			using (var app = AppDriver.Open<LSCQuizListViewModel>(102))
 			{
 				Start(app, "练习");
+				app.Expect("\n听\n");
+				Assert.Equal(2, app.Services.LSCGetMode());
+				Assert.NotNull(app.Model<LSCQuizViewModel>());
 				Answer(app, "答题 1/2", "Ten.");
 				Answer(app, "答题 2/2", "Dogs.");
 				var screen = app.Expect("回答错误");
@@ -265,7 +250,7 @@ namespace DALRIDEX.Tests.Listening
 		public void AnOptionPickedInTheSecondQuestionAnswersTheSecondQuestion()
 		{
 			Forms.Init(new global::Android.App.Activity(), null);
-			PlatformServices.Instance.Invoke(() =>
+			Ui(() =>
 			{
 				var quiz = new LSC();
 				quiz.Quizzes.Add(new LSCQuiz { Key = 0, Options = { "a", "b" } });
@@ -283,7 +268,6 @@ namespace DALRIDEX.Tests.Listening
 				Assert.Equal(1, quiz.Answers[1].UserAnswer);
 				Assert.Equal(1, selected.Code);
 				Assert.Equal("d", selected.Message);
-				return 0;
 			});
 		}
 	}
