@@ -33,17 +33,9 @@ namespace DALRIDEX.Tests.Reading
 				return sheets.Where(s => s.Title == title).ToList();
 		}
 
-		static IEnumerable<Element> All(Element element)
-		{
-			yield return element;
-			foreach (var child in ((IElementController)element).LogicalChildren)
-				foreach (var e in All(child))
-					yield return e;
-		}
-
 		static List<VTSWordControlNew> Words(AppDriver reader)
 		{
-			return Ui(() => All(reader.Top).OfType<VTSWordControlNew>().ToList());
+			return Ui(() => reader.Top.Descendants().OfType<VTSWordControlNew>().ToList());
 		}
 
 		static Label Label(VTSWordControlNew word)
@@ -65,7 +57,7 @@ namespace DALRIDEX.Tests.Reading
 		/// <summary>The page's picture, which takes the taps and swipes.</summary>
 		static View Picture(AppDriver reader)
 		{
-			return Ui(() => All(reader.Top).OfType<XLabs.Forms.Controls.GesturesContentView>().First());
+			return Ui(() => reader.Top.Descendants().OfType<XLabs.Forms.Controls.GesturesContentView>().First());
 		}
 
 		static RBKVTSCoverViewModel OpenCover(AppDriver reader)
@@ -73,7 +65,7 @@ namespace DALRIDEX.Tests.Reading
 			Until(() => reader.Model<RBKVTSQuizListViewModel>()?.Quizzes.Count > 0);
 			Ui(() =>
 			{
-				var list = All(reader.Top).OfType<ListView>().Single();
+				var list = reader.Top.Descendants().OfType<ListView>().Single();
 				list.NotifyRowTapped(0, list.TemplatedItems[0]);
 			});
 			Until(() => reader.Model<RBKVTSCoverViewModel>()?.PictureData != null);
@@ -84,7 +76,7 @@ namespace DALRIDEX.Tests.Reading
 		static RBKVTSPage2ViewModel StartReading(AppDriver reader)
 		{
 			OpenCover(reader);
-			Ui(() => All(reader.Top).OfType<Button>().Single(b => b.Text == "开始阅读").SendClicked());
+			Ui(() => reader.Top.Descendants().OfType<Button>().Single(b => b.Text == "开始阅读").SendClicked());
 			return PageShown(reader);
 		}
 
@@ -109,7 +101,7 @@ namespace DALRIDEX.Tests.Reading
 			using (var reader = AppDriver.Open<RBKVTSQuizListViewModel>(104))
 			{
 				Until(() => reader.Model<RBKVTSQuizListViewModel>().Quizzes.Count > 0);
-				var rows = Ui(() => All(reader.Top).OfType<ListView>().Single().TemplatedItems.Select(c => All(c).OfType<Label>().Last().Text).ToList());
+				var rows = Ui(() => reader.Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => c.Descendants().OfType<Label>().Last().Text).ToList());
 				Assert.Equal(new[] { "The Black Cat" }, rows);
 				Assert.Equal(45, reader.Model<RBKVTSQuizListViewModel>().ListViewHeight);
 			}
@@ -123,7 +115,7 @@ namespace DALRIDEX.Tests.Reading
 				var cover = OpenCover(reader);
 				Assert.IsType<RBKVTSCoverView>(reader.Top);
 				Assert.Equal("The Black Cat", Ui(() => reader.Top.Title));
-				Assert.Same(cover.PictureData, Ui(() => All(reader.Top).OfType<Image>().Single().Source));
+				Assert.Same(cover.PictureData, Ui(() => reader.Top.Descendants().OfType<Image>().Single().Source));
 			}
 		}
 
