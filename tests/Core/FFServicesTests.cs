@@ -73,7 +73,7 @@ namespace DALRIDEX.Tests.Core
 			var services = SignedIn(new InMemorySimpleCache(), 7);
 			Assert.Equal((int)PMPDataErrorStatus.NoNetworkAccess, services.BeginSubmitFeebdack(1, "The voice is too quiet"));
 
-			device.FakeNetwork.Status = NetworkStatus.ReachableViaWiFiNetwork;
+			device.Status = NetworkStatus.ReachableViaWiFiNetwork;
 			Assert.Equal(-2, services.BeginSubmitFeebdack(1, "The voice is too quiet"));
 		}
 	}
