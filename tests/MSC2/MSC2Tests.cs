@@ -13,55 +13,41 @@ namespace DALRIDEX.Tests.MSC2
 	public class MSC2Tests : IDisposable
 	{
 		AppDriver app;
-		FFServices services;
-
-		/// <summary>A new user signs in and opens the single choice activity of the seed, as LPTActivityViewModel does.</summary>
-		void OpenActivity()
-		{
-			app = AppDriver.Open<MSC2QuizListViewModel>(103);
-			services = app.Services;
-		}
 
 		public void Dispose()
 		{
 			app?.Dispose();
 		}
 
-		Page Top
-		{
-			get { return app.Top; }
-		}
-
 		/// <summary>The rows of the page's list as the screen shows them.</summary>
 		string[] Rows()
 		{
-			return Ui(() => Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
+			return Ui(() => app.Top.Descendants().OfType<ListView>().Single().TemplatedItems.Select(c => ((TextCell)c).Text).ToArray());
 		}
 
 		void Pick(string row)
 		{
 			Ui(() =>
 			{
-				var list = Top.Descendants().OfType<ListView>().Single();
+				var list = app.Top.Descendants().OfType<ListView>().Single();
 				var cell = list.TemplatedItems.First(c => ((TextCell)c).Text == row);
 				list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
-				return 0;
 			});
 		}
 
 		void Press(string button)
 		{
-			Ui(() => { Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); return 0; });
+			Ui(() => { app.Top.Descendants().OfType<Button>().First(b => b.Text == button).SendClicked(); });
 		}
 
-		/// <summary>Picks a quiz of the loaded list and returns the quiz screen it opens.</summary>
+		/// <summary>A new user opens the single choice activity of the seed, as LPTActivityViewModel does, picks a quiz of the loaded list and gets the quiz screen it opens.</summary>
 		MSC2QuizViewModel OpenQuiz(string quiz)
 		{
-			OpenActivity();
+			app = AppDriver.Open<MSC2QuizListViewModel>(103);
 			Until(() => Rows().Length == 2);
 			Pick(quiz);
-			Until(() => Top.BindingContext is MSC2QuizViewModel);
-			return Ui(() => (MSC2QuizViewModel)Top.BindingContext);
+			Until(() => app.Top.BindingContext is MSC2QuizViewModel);
+			return Ui(() => (MSC2QuizViewModel)app.Top.BindingContext);
 		}
 
 		void Answer(MSC2QuizViewModel quiz, bool correct)
@@ -87,12 +73,12 @@ namespace DALRIDEX.Tests.MSC2
 			Assert.Equal(new[] { "am", "are", "is" }, Rows().OrderBy(r => r));
 			Answer(quiz, true);
 			Assert.Equal("正确", quiz.Result);
-			Assert.Equal(1, services.MSC2Quizzes[0].S);
+			Assert.Equal(1, app.Services.MSC2Quizzes[0].S);
 
 			Press("下一题");
 			Answer(quiz, false);
 			Assert.Equal("错误，正确答案：are", quiz.Result);
-			Assert.Equal(2, services.MSC2Quizzes[1].S);
+			Assert.Equal(2, app.Services.MSC2Quizzes[1].S);
 			Assert.True(quiz.Favoriated);
 		}
 
@@ -103,7 +89,7 @@ namespace DALRIDEX.Tests.MSC2
 			Press("下一题");
 			Assert.Equal("They ______ my friends. ", quiz.QuizText);
 			Press("下一题");
-			Until(() => Top.BindingContext is MSC2QuizListViewModel);
+			Until(() => app.Top.BindingContext is MSC2QuizListViewModel);
 		}
 
 		[Fact]
@@ -112,7 +98,7 @@ namespace DALRIDEX.Tests.MSC2
 			var quiz = OpenQuiz(" I ___ a student.");
 			Answer(quiz, true);
 			app.Send("back");
-			string key = services.Student.UserID + "/103/msc2:1";
+			string key = app.Services.Student.UserID + "/103/msc2:1";
 			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
 			Assert.True(Host.Service.Answers[key].Correct);
 			Assert.Equal(100, Host.Service.Answers[key].Score);
@@ -123,9 +109,9 @@ namespace DALRIDEX.Tests.MSC2
 		{
 			var quiz = OpenQuiz(" They ___ my friends.");
 			Press("收藏");
-			Assert.Equal(quiz.Quiz.GID, Assert.Single(services.MSC2Favoriates).G);
+			Assert.Equal(quiz.Quiz.GID, Assert.Single(app.Services.MSC2Favoriates).G);
 			Press("删除收藏");
-			Assert.Empty(services.MSC2Favoriates);
+			Assert.Empty(app.Services.MSC2Favoriates);
 			Assert.Equal("收藏", quiz.FavoriateText);
 		}
 	}
