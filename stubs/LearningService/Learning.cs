@@ -236,8 +236,7 @@ namespace LearningService
         private int[] Stats(int userID, JsonObject act)
         {
             List<string> items = Items(act).ToList();
-            List<Answer> done = items.Select(i => { Answer a; Answers.TryGetValue(AnswerKey(userID, (int)act["ACTID"], i), out a); return a; })
-                .Where(a => a != null).ToList();
+            List<Answer> done = items.Select(i => Saved(userID, act, i)).Where(a => a != null).ToList();
             int score = done.Count == 0 ? 0 : (int)done.Average(a => a.Score);
             return new int[] { items.Count, done.Count, score, done.Sum(a => a.Duration) };
         }
