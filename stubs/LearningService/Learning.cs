@@ -200,7 +200,7 @@ namespace LearningService
             {
                 return true;
             }
-            return seed.Groups.Any(g => Memberships.Contains(userID + "/" + (string)g["GID"])
+            return seed.Groups.Any(g => Memberships.Contains(Membership(userID, Guid.Parse((string)g["GID"])))
                 && g["LPTIDs"].AsArray().Any(id => (int)id == lptID));
         }
 
