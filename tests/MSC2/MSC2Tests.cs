@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using MulitSelectChoiceTest;
-using NortaTra;
 using Xamarin.Forms;
 using Xunit;
 using static DALRIDEX.Tests.AppDriver;
