@@ -37,8 +37,11 @@ namespace XLabs.Platform.Services.Sound
 
 		public int CurrentTime
 		{
-			get { lock (gate) return Math.Min(Length, position + (int)clock.ElapsedMilliseconds); }
+			get { lock (gate) return Math.Min(Length, Now); }
 		}
+
+		// Where the sound's clock stands: the last position plus the time played since; callers hold the gate.
+		int Now => position + (int)clock.ElapsedMilliseconds;
 
 		public bool WithSubtitle
 		{
@@ -63,7 +66,7 @@ namespace XLabs.Platform.Services.Sound
 			lock (gate)
 			{
 				subtitle = soundSubtitle;
-				nextMarker = FirstMarkerAt(position + (int)clock.ElapsedMilliseconds);
+				nextMarker = FirstMarkerAt(Now);
 			}
 		}
 
@@ -85,7 +88,7 @@ namespace XLabs.Platform.Services.Sound
 		public void Pause()
 		{
 			lock (gate)
-				Halt(position + (int)clock.ElapsedMilliseconds);
+				Halt(Now);
 			Console.WriteLine("Sound: paused at {0} ms", position);
 		}
 
@@ -144,7 +147,7 @@ namespace XLabs.Platform.Services.Sound
 			{
 				if ((int)ofRun != run)
 					return;
-				int now = position + (int)clock.ElapsedMilliseconds;
+				int now = Now;
 				while (subtitle != null && nextMarker < subtitle.Markers.Count && subtitle.Markers[nextMarker].Time.TotalMilliseconds <= now)
 					due.Add(subtitle.Markers[nextMarker++]);
 				if (now >= Length)
