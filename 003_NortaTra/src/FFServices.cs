@@ -485,6 +485,7 @@ namespace NortaTra
             {
             }
             this.m_CanUseCatchData = false;
+            this.UnitDictionary.Clear();
             this.Student = new UserInfo();
             this.m_LPTDownloadTime = new DateTime(2000, 1, 1);
         }
@@ -3316,6 +3317,7 @@ namespace NortaTra
             }
             if (e.Result.Result.Code == (int)PMPDataErrorStatus.Success)
             {
+                this.Operation.ScoreUpdated();
                 string keyAnser = string.Format("{0}Result", e.UserState.ToString());
                 CatchService.Remove(keyAnser);
                 bool serverSaveFailed = false;
@@ -3717,6 +3719,7 @@ namespace NortaTra
             {
                 return;
             }
+            this.Operation.ScoreUpdated();
             foreach (MSC2QuizAnswerSave s in e.Result.R)
             {
                 if (s.Result.Code == (int)PMPDataErrorStatus.Success)
@@ -4145,7 +4148,7 @@ namespace NortaTra
             }
             if (e.Result.Result.Code == (int)PMPDataErrorStatus.Success)
             {
-
+                this.Operation.ScoreUpdated();
                 int saveSequence = (int)e.UserState;
                 for (int i = this.m_DCTNotSavedResults.Count - 1; i >= 0; i--)
                 {

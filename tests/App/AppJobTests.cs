@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using BRIDAVAN;
+using LearningService;
 using Xamarin.Forms;
 using Xunit;
 
@@ -47,6 +49,29 @@ namespace DALRIDEX.Tests.App
 				app.Do("entry ****", account.Password);
 				app.Do("button 登录");
 				app.Expect("小学英语 三年级");
+			}
+		}
+
+		[Fact]
+		public void AnotherAccountLoggedInSeesItsOwnUnits()
+		{
+			using (var app = AppDriver.Start())
+			{
+				ToPaths(app);
+				var other = new Learning.Account { UserID = 9001, UserName = "other9001", Password = "pass9001" };
+				lock (AppDriver.Host.Service)
+				{
+					AppDriver.Host.Service.Accounts.Add(other.UserID, other);
+					AppDriver.Host.Service.Answers[other.UserID + "/103/msc2:1"] = new Learning.Answer { Score = 100, Time = DateTime.UtcNow };
+				}
+				app.Do("toolbar 退出");
+				app.Do("button 注销");
+				app.Do("button OK");
+				app.Do("(账号)", other.UserName);
+				app.Do("(密码)", other.Password);
+				app.Do("button 登录");
+				app.Do("小学英语 三年级");
+				app.Expect("Unit 1 Hello | 12% | 100");
 			}
 		}
 
@@ -112,6 +137,8 @@ namespace DALRIDEX.Tests.App
 				AppDriver.Host.Service.Memberships.Add(app.Services.Student.UserID + "/00000000-0000-0000-0005-000000000001");
 				app.Do("swipe left");
 				Assert.Contains("toolbar 添加", app.Expect("button 三年级一班"));
+				app.Do("toolbar 添加");
+				app.Expect("学习群的邀请码由您的老师提供给您");
 			}
 		}
 

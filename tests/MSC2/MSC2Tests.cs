@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using MulitSelectChoiceTest;
+using NortaTra.Infrastructure;
 using Xamarin.Forms;
 using Xunit;
 using static DALRIDEX.Tests.AppDriver;
@@ -101,6 +102,8 @@ namespace DALRIDEX.Tests.MSC2
 			Until(() => { lock (Host.Service) return Host.Service.Answers.ContainsKey(key); });
 			Assert.True(Host.Service.Answers[key].Correct);
 			Assert.Equal(100, Host.Service.Answers[key].Score);
+			// the saved result makes the next unit list come from the service, not from memory
+			Until(() => app.Services.BeginGetLPTUNT() == (int)PMPDataErrorStatus.CommandInProcess, "a fetch of the units");
 		}
 
 		[Fact]

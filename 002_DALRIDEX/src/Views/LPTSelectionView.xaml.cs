@@ -55,12 +55,11 @@ namespace DALRIDEX.Views
             ToolbarItems.Clear();
             ToolbarItems.Add(new ToolbarItem("添加", "help.png", async () =>
             {
-                // On Android the alert is shown through a separate new page instance. On platforms
-                // other than Android and iOS the button does nothing.
+                // On Android and iOS the alert is shown by this page. On other platforms the button
+                // does nothing.
                 if (Device.OS == TargetPlatform.Android)
                 {
-                    var page = new ContentPage();
-                    await page.DisplayAlert(string.Empty, "学习群组中的学习内容由管理员老师确定，学习群的邀请码由您的老师提供给您", "确定");
+                    await DisplayAlert(string.Empty, "学习群组中的学习内容由管理员老师确定，学习群的邀请码由您的老师提供给您", "确定");
                     return;
                 }
                 else if (Device.OS == TargetPlatform.iOS)
