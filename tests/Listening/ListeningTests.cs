@@ -135,6 +135,10 @@ namespace DALRIDEX.Tests.Listening
 				var screen = app.Expect("回答错误");
 				Assert.Contains("\nTen.\n", screen);
 				Assert.Contains("\nDogs.\n", screen);
+				var marked = Ui(() => app.Top.Descendants().OfType<LSCQuizOptionTextControl>().Single(c => c.IsShowAnswerMode)
+					.Descendants().OfType<Label>().ToDictionary(l => l.Text, l => l.TextColor));
+				Assert.Equal(Color.Red, marked["Dogs."]);
+				Assert.Equal(Color.Green, marked["Cats."]);
 
 				app.Do("button 播放");
 				app.Expect("回答错误");
@@ -152,6 +156,24 @@ namespace DALRIDEX.Tests.Listening
 				TapWord(app, "cats.");
 				app.Expect("回答错误");
 				Assert.Equal(2, playing.First(p => p >= 0));
+			}
+		}
+
+		[Fact]
+		public void AQuizAnsweredWrongOpensAgainInItsWrongReview()
+		{
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102, s =>
+			{
+				s.LSCSetMode(2);
+				s.LSCSaveResultToCatch(Quiz1, new List<LSCAnswerInfo>
+				{
+					new LSCAnswerInfo { Key = 1, UserAnswer = 0, Result = AnswerType.Answered },
+					new LSCAnswerInfo { Key = 0, UserAnswer = 0, Result = AnswerType.Answered }
+				});
+			}))
+			{
+				app.Do("提问个数:2");
+				app.Expect("回答错误");
 			}
 		}
 

@@ -400,7 +400,7 @@ namespace ListenComprehension.ViewModel
                     CurrentState = 0;
                     IsAnswerTimeOut = false;
                 }
-                AnswerResult = true;
+                AnswerResult = !Quiz.UserAnswered || Quiz.AnswerCorrect;
                 RaisePropertyChanged("IsAnswerTimeOut");
                 RaisePropertyChanged("InfoText");
                 RaisePropertyChanged("MainVoice");
