@@ -88,6 +88,7 @@ namespace Dictation
         private int m_DownloadCunter;
         private DateTime m_DownloadUpdatetime;
         private bool m_DownloadAllMode;
+        private bool m_DownloadCancelled;
         private bool m_ShowDownloadAll;
         private bool m_WentToNext;
         /// <summary>
@@ -459,6 +460,7 @@ namespace Dictation
             }
             // Set before the loop so that GotVoiceEvent sends each finished voice back here.
             m_DownloadAllMode = true;
+            m_DownloadCancelled = false;
             for (; m_DownloadCunter < m_QuizzesInternal.Count; m_DownloadCunter++)
             {
                 SentenceVoice vo = new SentenceVoice();
@@ -513,6 +515,11 @@ namespace Dictation
         /// </summary>
         void IServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
+            if (m_DownloadCancelled)
+            {
+                m_DownloadCancelled = false;
+                return;
+            }
             if (m_DownloadAllMode == true)
             {
                 if (e.Code == 0)
@@ -544,11 +551,16 @@ namespace Dictation
         }
 
         /// <summary>
-        /// Only clears the flag. The loop is not interrupted, and later voice results are no longer
-        /// routed back into OnDownloadAll.
+        /// Clears the flag. The loop is not interrupted, and later voice results are no longer
+        /// routed back into OnDownloadAll; a fetch still pending is dropped when it ends, so it does
+        /// not open the dictation page.
         /// </summary>
         void OnCancelDownloadAll()
         {
+            if (m_DownloadAllMode)
+            {
+                m_DownloadCancelled = true;
+            }
             m_DownloadAllMode = false;
         }
         
