@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using BRIDAVAN;
 using LearningService;
 using Xamarin.Forms;
@@ -47,6 +48,16 @@ namespace DALRIDEX.Tests.App
 				app.Expect("用户名或密码错误");
 				app.Do("button OK");
 				app.Do("entry ****", account.Password);
+
+				// offline: the login says so and leaves the screen free to try again
+				var phone = new Core.FakeDevice();
+				typeof(NortaTra.FFServices).GetField("NetworkService", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.Services, phone);
+				app.Do("button 登录");
+				app.Expect("请连接互联网");
+				app.Do("button OK");
+				Assert.DoesNotContain("(loading...)", app.Expect("button 登录"));
+				phone.Status = XLabs.Platform.Services.NetworkStatus.ReachableViaWiFiNetwork;
+
 				app.Do("button 登录");
 				app.Expect("小学英语 三年级");
 			}
