@@ -64,6 +64,19 @@ namespace DALRIDEX.Tests.App
 		}
 
 		[Fact]
+		public void TheBackArrowReturnsToTheLoginPageWhichStillTakesTyping()
+		{
+			using (var app = AppDriver.Start())
+			{
+				ToPaths(app);
+				// the navigation bar's back arrow pops the paths page without asking it
+				AppDriver.Ui(() => app.Top.Navigation.PopAsync());
+				app.Do("(账号)", "learner1");
+				app.Expect("entry learner1");
+			}
+		}
+
+		[Fact]
 		public void AnotherAccountLoggedInSeesItsOwnUnits()
 		{
 			using (var app = AppDriver.Start())

@@ -21,7 +21,7 @@ namespace DALRIDEX.Views
         /// <param name="e"></param>
         private void InputingText(object sender, FocusEventArgs e)
         {
-            this.imgFlash.IsVisible = false;
+            (this.imgFlash ?? this.FindByName<Image>("imgFlash")).IsVisible = false;
         }
 
         protected override void OnDisappearing()
