@@ -9,22 +9,22 @@ namespace NortaTra.Activities.LSC {
         /// <summary>
         /// 未作答或放弃
         /// </summary>
-        [DataMember]
+        [EnumMember]
         NoAnswerOrGiveUp,
         /// <summary>
         /// 已作答
         /// </summary>
-        [DataMember]
+        [EnumMember]
         Answered,
         /// <summary>
         /// 超时作答
         /// </summary>
-        [DataMember]
+        [EnumMember]
         AnsweredWithTimeOut,
         /// <summary>
         /// 放弃
         /// </summary>
-        [DataMember]
+        [EnumMember]
         GiveUp
     }
 }
