@@ -93,9 +93,9 @@ namespace NortaTra.Activities.RBKVTS
 
             m_MaxError = errCounter;
 
-            if (m_MaxError <= 3) m_LocalScore = 100;
-            if (m_MaxError > 3 && m_MaxError <= 5) m_LocalScore = 80;
-            if (m_MaxError > 5) m_LocalScore = 60;
+            if (m_MaxError <= 3) LocalScore = 100;
+            if (m_MaxError > 3 && m_MaxError <= 5) LocalScore = 80;
+            if (m_MaxError > 5) LocalScore = 60;
         }
 
         public void DeleteFavourate()
@@ -109,7 +109,7 @@ namespace NortaTra.Activities.RBKVTS
       
         public void Finish(int localScore)
         {
-            m_LocalScore = localScore;
+            LocalScore = localScore;
 
             if (Score == 0)
                 Score = m_LocalScore;
