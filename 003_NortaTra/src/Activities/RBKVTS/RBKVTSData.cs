@@ -95,6 +95,12 @@ namespace NortaTra.Activities.RBKVTS
         }
 
         Guid m_GID = Guid.NewGuid();
+
+        [OnDeserializing]
+        private void InitOnDeserializing(StreamingContext context)
+        {
+            m_GID = Guid.NewGuid();
+        }
         public Guid ID
         {
             get { return m_GID; }
@@ -408,6 +414,12 @@ namespace NortaTra.Activities.RBKVTS
         }
 
         string m_AreaString = string.Empty;
+
+        [OnDeserializing]
+        private void InitOnDeserializing(StreamingContext context)
+        {
+            m_AreaString = string.Empty;
+        }
         [DataMember(Name = "A", IsRequired = false, EmitDefaultValue = false)]
         public string AreasString
         {
