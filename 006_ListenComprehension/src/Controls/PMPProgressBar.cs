@@ -106,7 +106,7 @@ namespace ListenComprehension.Controls
                 if (ProgressData.Stop == 1)
                 {
                     // 如果是停止
-                    ProgressTo(Progress, 0, Easing.Linear);
+                    ProgressTo(0, 0, Easing.Linear);
                     return;
                 }
 
