@@ -89,7 +89,12 @@ namespace DALRIDEX.Tests.Listening
 			{
 				Start(app, "模考");
 				Answer(app, "答题 1/2", "Ten.");
+				app.Expect("提问 2/2");
+				app.Expect("答题 2/2");
+				var asked = DateTime.UtcNow;
 				var screen = app.Expect("超时 2/2");
+				// the second question's own 15 s, not what was left of the first question's timer
+				Assert.True((DateTime.UtcNow - asked).TotalSeconds >= 14.5);
 				Assert.DoesNotContain("button 重播", screen);
 				Answer(app, "超时 2/2", "Dogs.");
 				app.Expect("答题\n");
@@ -174,6 +179,22 @@ namespace DALRIDEX.Tests.Listening
 			{
 				app.Do("提问个数:2");
 				app.Expect("回答错误");
+			}
+		}
+
+		[Fact]
+		public void TheExamMovesOnToAQuizAnsweredBeforeAndShowsItsReview()
+		{
+			using (var app = AppDriver.Open<LSCQuizListViewModel>(102, s =>
+			{
+				s.LSCSetMode(1);
+				s.LSCSaveResultToCatch(Quiz2, new List<LSCAnswerInfo> { new LSCAnswerInfo { Key = 0, UserAnswer = 0, Result = AnswerType.Answered } });
+			}))
+			{
+				app.Do("button 模考");
+				Answer(app, "答题 1/2", "Ten.");
+				Answer(app, "答题 2/2", "Cats.");
+				app.Expect("回答正确");
 			}
 		}
 

@@ -73,6 +73,7 @@ namespace ListenComprehension.ViewModel
         bool m_IsAnswerTimeOut;
         bool m_LastQuizProcessed;
         bool m_GoBackAlready;
+        int m_AnswerTimerID;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
@@ -351,6 +352,10 @@ namespace ListenComprehension.ViewModel
             if (!Quiz.UserAnswered)
             {
                 IsShowQuizAnswer = false;
+            }
+            else
+            {
+                IsShowQuizAnswer = true;
             }
 
             List<SentenceVoice> v = new List<SentenceVoice>();
@@ -665,8 +670,11 @@ namespace ListenComprehension.ViewModel
                 RaisePropertyChanged("ProgressData");
                 // Cleared here so the timer for this question can act. MoveToNext sets it again.
                 m_LastQuizProcessed = false;
-                // AnswerTimeOut always returns false, so this timer fires only once per question.
-                Device.StartTimer(TimeSpan.FromSeconds(15), AnswerTimeOut);
+                // AnswerTimeOut always returns false, so this timer fires only once per question,
+                // and only the newest question's timer reaches it.
+                m_AnswerTimerID++;
+                int timerID = m_AnswerTimerID;
+                Device.StartTimer(TimeSpan.FromSeconds(15), () => timerID == m_AnswerTimerID && AnswerTimeOut());
             }
         }
         private bool AnswerTimeOut()
