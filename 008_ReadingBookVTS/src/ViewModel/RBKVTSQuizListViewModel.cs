@@ -127,13 +127,16 @@ namespace ReadingBookVTS.ViewModel
         }
 
         /// <summary>
-        /// The completion event may not arrive on the UI thread, yet this handler fills the bound
-        /// collection directly.
+        /// The completion event may not arrive on the UI thread, so this handler posts the work
+        /// that fills the bound collection to the UI thread.
         /// </summary>
         void iServices_RBKVTSGetQuizListEvent(object sender, PMPEventArgs e)
         {
-            iDialog.HideLoading();
-            PopulateRBKVTS();
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                iDialog.HideLoading();
+                PopulateRBKVTS();
+            });
         }
 
         private void PopulateRBKVTS()
