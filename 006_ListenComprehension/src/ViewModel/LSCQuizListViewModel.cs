@@ -182,6 +182,7 @@ namespace ListenComprehension.ViewModel
             }
         }
         bool m_DownloadAllMode = false;
+        bool m_DownloadCancelled = false;
         /// <summary>
         /// Success and failure are handled differently for the two kinds of fetch. A bulk-download
         /// failure also clears m_DownloadAllMode and hides the loading dialog, so later events go
@@ -189,6 +190,11 @@ namespace ListenComprehension.ViewModel
         /// </summary>
         private void iServices_GotVoiceEvent(object sender, NortaTra.Infrastructure.PMPEventArgs e)
         {
+            if (m_DownloadCancelled)
+            {
+                m_DownloadCancelled = false;
+                return;
+            }
             if (m_DownloadAllMode)
             {
                 if (e.Code == 0)
@@ -783,6 +789,7 @@ namespace ListenComprehension.ViewModel
         /// </summary>
         void StartQuiz()
         {
+            m_DownloadCancelled = false;
             List<SentenceVoice> voices = new List<SentenceVoice>();
             int ret = iServices.BeginGetVoices(SelectedQuiz.AllVoice, out voices);
             if (ret == 0)
@@ -858,6 +865,7 @@ namespace ListenComprehension.ViewModel
             // OnDownloadAll; while it is false, a completed fetch is taken as the single quiz
             // started by StartQuiz and navigates to the quiz screen.
             m_DownloadAllMode = true;
+            m_DownloadCancelled = false;
             for (; m_DownloadCunter < m_QuizzesInternal.Count; m_DownloadCunter++)
             {
                 List<SentenceVoice> voices = new List<SentenceVoice>();
@@ -904,7 +912,12 @@ namespace ListenComprehension.ViewModel
         void OnCancelDownloadAll()
         {
             // Clearing the flag stops the chain: the next GotVoiceEvent no longer re-enters
-            // OnDownloadAll.
+            // OnDownloadAll. A fetch still pending is dropped when it ends, unless a quiz is
+            // started before then.
+            if (m_DownloadAllMode)
+            {
+                m_DownloadCancelled = true;
+            }
             m_DownloadAllMode = false;
         }
         private bool m_ShowDownloadAll = false;
