@@ -253,7 +253,10 @@ namespace DALRIDEX.ViewModel
                 // An error code of -12 hides the loading indicator and shows the network-connection message.
                 if (errorCode == -12)
                 {
-                    iDialog.HideLoading();
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        iDialog.HideLoading();
+                    });
                     iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
                 }
             }
