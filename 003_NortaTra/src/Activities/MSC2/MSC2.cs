@@ -134,15 +134,15 @@ namespace NortaTra.Activities.MSC2
                 this.m_MaxError = errCounter;
                 if (m_MaxError <= 3)
                 {
-                    m_LocalScore = 100;
+                    LocalScore = 100;
                 }
                 if (m_MaxError > 3 && m_MaxError <= 5)
                 {
-                    m_LocalScore = 80;
+                    LocalScore = 80;
                 }
                 if (m_MaxError > 5)
                 {
-                    m_LocalScore = 60;
+                    LocalScore = 60;
                 }
             }
         }
@@ -166,11 +166,11 @@ namespace NortaTra.Activities.MSC2
             // overwrites any score set by SetError.
             if (answer == this.QuizDetail.Opt.Key)
             {
-                m_LocalScore = 100;
+                LocalScore = 100;
             }
             else
             {
-                m_LocalScore = 40;
+                LocalScore = 40;
             }
 
             // A first attempt seeds the history with this result, so the mean below equals it.
