@@ -389,8 +389,11 @@ namespace Dictation
             }
             else
             {
-                iDialog.HideLoading();
-                PopulateDCT(); 
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    iDialog.HideLoading();
+                    PopulateDCT();
+                });
             }
         }
         
