@@ -190,7 +190,7 @@ namespace NortaTra
         {
             if (!ADIsBannerVisible2 && !ADIsInterstitialVisible2)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -199,10 +199,10 @@ namespace NortaTra
                 {
                     return (int)PMPDataErrorStatus.NoNetworkAccess;
                 }
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             m_NoNetwokConnectonCounter = 0;
-            return 0;
+            return (int)PMPDataErrorStatus.Success;
         }
         private int m_NoNetwokConnectonCounter = 0;
         private bool m_CanUseCatchData = false;
@@ -217,7 +217,7 @@ namespace NortaTra
         {
             if (!CheckAccountInfo(UserAccount, UserPassword))
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             UserAccount = UserAccount.Trim();
             UserPassword = UserPassword.Trim();
@@ -263,7 +263,7 @@ namespace NortaTra
             dInfo += string.Format("|{0}", Device.Manufacturer);
             appEnv.DeviceInfo = dInfo;
             proxy.GetMobUserIDSessionIDAsync(UserAccount, UserPassword, ClientTime, MD5, appEnv);
-            return Convert.ToInt32(PMPDataErrorStatus.Success);
+            return (int)PMPDataErrorStatus.Success;
         }
         void proxy_GetMobUserIDSessionIDCompleted(object sender, GetMobUserIDSessionIDCompletedEventArgs e)
         {
@@ -335,11 +335,11 @@ namespace NortaTra
         {
             if (this.Student.UserID != 0 && this.Student.SessionID != Guid.Empty)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (this.CatchService == null)
             {
-                return -11;
+                return (int)PMPDataErrorStatus.LoginIDNotExist;
             }
             string uInfo;
             try
@@ -352,7 +352,7 @@ namespace NortaTra
             }
             if (uInfo == null)
             {
-                return -11;
+                return (int)PMPDataErrorStatus.LoginIDNotExist;
             }
 
             uInfo = encryptionUtility.Decrypt(uInfo, "UserInfo");
@@ -536,8 +536,8 @@ namespace NortaTra
 
                 if ((DateTime.Now - LPTDownloadTime).TotalHours < 24 && BeginGetLPTOffline() && this.LearningPathResultEvent != null)
                 {
-                    this.LearningPathResultEvent(this, new PMPEventArgs() { Code = 0 });
-                    return 0;
+                    this.LearningPathResultEvent(this, new PMPEventArgs() { Code = (int)PMPDataErrorStatus.Success });
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
@@ -546,8 +546,8 @@ namespace NortaTra
                 {
                     if (this.LearningPathResultEvent != null)
                     {
-                        this.LearningPathResultEvent(this, new PMPEventArgs() { Code = 0 });
-                        return 0;
+                        this.LearningPathResultEvent(this, new PMPEventArgs() { Code = (int)PMPDataErrorStatus.Success });
+                        return (int)PMPDataErrorStatus.Success;
                     }
                 }
                 else
@@ -556,7 +556,7 @@ namespace NortaTra
                 }
             }
             proxy.GetLearningPath2Async(GetUser2("GetLearningPath"));
-            return 0;
+            return (int)PMPDataErrorStatus.Success;
         }
         private bool BeginGetLPTOffline()
         {
@@ -705,7 +705,7 @@ namespace NortaTra
         {
             if (m_DownloadingLPTUNT)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (this.UnitDictionary.TryGetValue(this.Operation.LPTID, out m_Units) && !this.Operation.UNTScoreUpdated)
             {
@@ -717,7 +717,7 @@ namespace NortaTra
                         Message = "本地已有数据"
                     });
                 }
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
 
             }
             if (m_CanUseCatchData)
@@ -734,7 +734,7 @@ namespace NortaTra
                             Message = "Success"
                         });
                     }
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
@@ -749,7 +749,7 @@ namespace NortaTra
                             Message = "Success"
                         });
                     }
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 else
                 {
@@ -758,7 +758,7 @@ namespace NortaTra
             }
             m_DownloadingLPTUNT = true;
             proxy.GetLPTUnit2Async(GetUser2("GetLPTUnit"), this.Operation.LPTID);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetLPTUNTOffline()
         {
@@ -915,7 +915,7 @@ namespace NortaTra
         {
             if (m_DownloadingLPTUNTACT)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             List<LPTActivity> r = new List<LPTActivity>();
             Dictionary<int, LPTUnit> u = new Dictionary<int, LPTUnit>();
@@ -932,7 +932,7 @@ namespace NortaTra
                         Message = "Success"
                     });
                 }
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (m_CanUseCatchData)
             {
@@ -950,7 +950,7 @@ namespace NortaTra
                             Message = "Success"
                         });
                     }
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
@@ -966,7 +966,7 @@ namespace NortaTra
                             Message = "Success"
                         });
                     }
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 else
                 {
@@ -975,7 +975,7 @@ namespace NortaTra
             }
             m_DownloadingLPTUNTACT = true;
             proxy.GetLPTUNTActivity2Async(GetUser2("GetLPTUNTActivity"), this.Operation.LPTID, this.Operation.UNTID);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetLPTUNTActivityOffline()
         {
@@ -1125,12 +1125,12 @@ namespace NortaTra
             }
             if (m_MobileUserReg)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             m_MobileUserReg = true;
             if (this.Student.UserID != 0)
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             string text = string.Format("{0}{1}JalvaLor", UDID, appKey);
             string MD5 = encryptionUtility.ComputerMD5(text);
@@ -1247,12 +1247,12 @@ namespace NortaTra
             groups = new List<PMPUserGroupJoinedDisplay>();
             if (this.m_GetUserGroupList_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (m_UserGroupJoined != null && m_UserGroupList_Ready)
             {
                 groups = this.m_UserGroupJoined;
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1260,7 +1260,7 @@ namespace NortaTra
             }
             this.m_GetUserGroupList_Downloading = true;
             proxy.GetUserGroupListAsync(GetUser2("UserGroup"));
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         public event GetUserGroupListEventHandler GetUserGroupListEvent;
         void proxy_GetUserGroupListCompleted(object sender, GetUserGroupListCompletedEventArgs e)
@@ -1306,21 +1306,21 @@ namespace NortaTra
             group = new PMPUserGroupDisplay();
             if (this.m_GetUserGroup_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (m_GetUserGroupResult.ContainsKey(Code) && GetUserGroupEvent != null)
             {
                 GetUserGroupEvent(this, m_GetUserGroupResult[Code]);
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (m_UserGroups != null && m_UserGroups.ContainsKey(Code) && m_UserGroups.TryGetValue(Code, out group))
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (this.m_GetUserGroupError > 100)
             {
                 this.GetUserGroupEvent(this, new PMPEventArgs() { Code = -1, Message = "太多的错误了，请完全退出重新登录使用" });
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1328,7 +1328,7 @@ namespace NortaTra
             }
             m_GetUserGroup_Downloading = true;
             this.proxy.GetUserGroupAsync(GetUser2("UserGroup"), Code, Code);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_GetUserGroupCompleted(object sender, GetUserGroupCompletedEventArgs e)
         {
@@ -1388,7 +1388,7 @@ namespace NortaTra
         {
             if (m_JoinUserGroup_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1396,7 +1396,7 @@ namespace NortaTra
             }
             m_JoinUserGroup_Downloading = true;
             this.proxy.JoinUserGroupAsync(GetUser2("JoinUserGroup"), group, Code, ApplyText, Code);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_JoinUserGroupCompleted(object sender, JoinUserGroupCompletedEventArgs e)
         {
@@ -1435,7 +1435,7 @@ namespace NortaTra
         {
             if (m_QuitUserGroup_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1443,7 +1443,7 @@ namespace NortaTra
             }
             m_QuitUserGroup_Downloading = true;
             this.proxy.QuitUserGroupAsync(GetUser2("QuitUserGroup"), group, group);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_QuitUserGroupCompleted(object sender, QuitUserGroupCompletedEventArgs e)
         {
@@ -1492,16 +1492,16 @@ namespace NortaTra
             groupLPTs = new List<string>();
             if (this.m_GetUserGroupLPT_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (m_UserGroupLPT != null && m_UserGroupLPT.ContainsKey(group) && m_UserGroupLPT.TryGetValue(group, out groupLPTs))
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (m_GetUserGroupLPTError > 100)
             {
                 GetUserGroupLPTEvent(this, new PMPEventArgs() { Code = -1, Message = "太多的错误了，请完全退出重新登录使用" });
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1509,7 +1509,7 @@ namespace NortaTra
             }
             m_GetUserGroupLPT_Downloading = true;
             this.proxy.GetUserGroupLPTAsync(GetUser2("UserGroup"), group, group);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_GetUserGroupLPTCompleted(object sender, GetUserGroupLPTCompletedEventArgs e)
         {
@@ -1568,11 +1568,11 @@ namespace NortaTra
         {
             if (m_NewFeedback2_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (m_NewFeedback2_Text == feedbackText)
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -1590,7 +1590,7 @@ namespace NortaTra
             feedback.Activity = Operation.ACTID;
             feedback.Catalog = catalog;
             proxy.NewFeedback2Async(this.Student.SessionID, this.Student.UserID, feedback);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
 
         void proxy_NewFeedback2Completed(object sender, NewFeedback2CompletedEventArgs e)
@@ -1727,11 +1727,11 @@ namespace NortaTra
             if (m_QuizPictures.ContainsKey(PictureID))
             {
                 Picture = m_QuizPictures[PictureID];
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (GetCatchKey(PictureID, ref Picture))
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
 
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
@@ -1748,7 +1748,7 @@ namespace NortaTra
             }
             m_DownloadingPicture = true;
             proxy.GetActivityPictureAsync(appUser, PictureID, PictureID);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_GetActivityPictureCompleted(object sender, GetActivityPictureCompletedEventArgs e)
         {
@@ -1831,11 +1831,11 @@ namespace NortaTra
                     }
                     catch (Exception e)
                     {
-                        return -13;
+                        return (int)PMPDataErrorStatus.Image_GettingPicture;
                     }
                     data.GID = VoiceID;
                     data.States = DownloadState.Downloaded;
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 else
                 {
@@ -1858,11 +1858,11 @@ namespace NortaTra
                         }
                         if (m_GetVoicesDownloading)
                         {
-                            return -2;
+                            return (int)PMPDataErrorStatus.CommandInProcess;
                         }
                         m_GetVoicesDownloading = true;
                         proxy.GetVoicesAsync(this.Student.UserID, this.Student.SessionID, VoicesID.ToArray());
-                        return -2;
+                        return (int)PMPDataErrorStatus.CommandInProcess;
                     }
                     else
                     {
@@ -1872,13 +1872,13 @@ namespace NortaTra
                             m_SentenceVoice.TryGetValue(VoiceID, out value);
                             data = value;
                         }
-                        return 0;
+                        return (int)PMPDataErrorStatus.Success;
                     }
                 }
             }
             catch (Exception e)
             {
-                return -13;
+                return (int)PMPDataErrorStatus.Image_GettingPicture;
             }
         }
         public int BeginGetVoices(List<Guid> VoiceID, out List<SentenceVoice> SentenceVoices)
@@ -1904,15 +1904,15 @@ namespace NortaTra
             }
             if (BeginGetVoicesOffline(VoiceID, out SentenceVoices, out AbsentVoices))
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (VoiceID.Count == 0 || VoiceID.Count > 10)
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (AbsentVoices.Count == 0 || AbsentVoices.Count > 10)
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             ObservableCollection<Guid> VoicesID = new ObservableCollection<Guid>();
             bool allDownloaded = true;
@@ -1933,11 +1933,11 @@ namespace NortaTra
                 }
                 if (m_GetVoicesDownloading)
                 {
-                    return -2;
+                    return (int)PMPDataErrorStatus.CommandInProcess;
                 }
                 m_GetVoicesDownloading = true;
                 proxy.GetVoicesAsync(this.Student.UserID, this.Student.SessionID, VoicesID.ToArray());
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             else
             {
@@ -1950,7 +1950,7 @@ namespace NortaTra
                         SentenceVoices.Add(value);
                     }
                 }
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
         }
         private bool BeginGetVoicesOffline(List<Guid> VoiceID, out List<SentenceVoice> SentenceVoices, out List<Guid> AbsentVoices)
@@ -2138,7 +2138,7 @@ namespace NortaTra
             }
             if (FavoriateVoices.Voices.Count == 0)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             for (int i = 0; i < FavoriateVoices.Voices.Count; i++)
             {
@@ -2151,7 +2151,7 @@ namespace NortaTra
             string s = FavoriateVoices.ToString();
             s = encryptionUtility.Encrypt(s, "Favoriate");
             CatchService.Set<string>(this.GetFavoriateVoiceSentenceKey(), s);
-            return 0;
+            return (int)PMPDataErrorStatus.Success;
         }
         public bool IsFavoriateVoiceSentence(Guid voiceID)
         {
@@ -2188,14 +2188,14 @@ namespace NortaTra
             data = new FFDictionaryWordResult();
             if (m_LookUpWordAsyncDownloading)
             {
-                return -13;
+                return (int)PMPDataErrorStatus.Image_GettingPicture;
             }
             try
             {
                 Word = this.GetFirstWord(Word);
                 if (Word == String.Empty)
                 {
-                    return -10;
+                    return (int)PMPDataErrorStatus.InValidKey;
                 }
                 if (this.CatchService != null)
                 {
@@ -2207,18 +2207,18 @@ namespace NortaTra
                         Stream stream = new MemoryStream(Encoding.UTF8.GetBytes(result));
                         DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(FFDictionaryWordResult));
                         data = (FFDictionaryWordResult)ser.ReadObject(stream);
-                        return 0;
+                        return (int)PMPDataErrorStatus.Success;
 
                     }
 
                 }
                 m_LookUpWordAsyncDownloading = true;
                 proxy.LookUpWordAsync(this.Student.SessionID, this.Student.UserID, Word, Word);
-                return -2; // Wait for network download
+                return (int)PMPDataErrorStatus.CommandInProcess; // Wait for network download
             }
             catch (KeyNotFoundException e)
             {
-                return -13;
+                return (int)PMPDataErrorStatus.Image_GettingPicture;
             }
         }
         public event DictionaryWordLookUpEventHandler DictionaryWordLookUpEvent;
@@ -2587,7 +2587,7 @@ namespace NortaTra
                             Message = "Local"
                         });
                     }
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
 
@@ -2599,7 +2599,7 @@ namespace NortaTra
             }
             if (this.RBKVTSQuizzes.Count != 0)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (m_CanUseCatchData)
             {
@@ -2607,19 +2607,19 @@ namespace NortaTra
                 DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
                 if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizListOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
                 if (BeginGetRBKVTSQuizListOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 return (int)PMPDataErrorStatus.NoNetworkAccess;
             }
             proxy.GetRBKVTSQuizListAsync(appUser, activityInfo, Operation.PMPResourceKey);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetRBKVTSQuizListOffline()
         {
@@ -2731,11 +2731,11 @@ namespace NortaTra
             if (m_RBKVTSTextBank.ContainsKey(this.RBKVTSCurrentBook.GID))
             {
                 Data = m_RBKVTSTextBank[this.RBKVTSCurrentBook.GID];
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (this.m_GetRBKVTSQuizDetail_Downloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             if (m_CanUseCatchData)
             {
@@ -2743,20 +2743,20 @@ namespace NortaTra
                 DateTime QuizDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
                 if ((DateTime.Now - QuizDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
                 if (BeginGetRBKVTSQuizOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 return (int)PMPDataErrorStatus.NoNetworkAccess;
             }
             m_GetRBKVTSQuizDetail_Downloading = true;
             proxy.GetRBKVTSQuizDetailAsync(appUser, activityInfo, this.RBKVTSCurrentBook.GID);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetRBKVTSQuizOffline()
         {
@@ -2892,7 +2892,7 @@ namespace NortaTra
                 DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
                 if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 72 && BeginGetLSCQuizListOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
             }
 
@@ -2900,13 +2900,13 @@ namespace NortaTra
             {
                 if (BeginGetLSCQuizListOffline())
                 {
-                    return 0;
+                    return (int)PMPDataErrorStatus.Success;
                 }
                 return (int)PMPDataErrorStatus.NoNetworkAccess;
             }
             User User = new User() { SessionID = this.Student.SessionID, UserID = this.Student.UserID };
             proxy.GetLSCQuizListAsync(User, activityInfo, Operation.PMPResourceKey);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetLSCQuizListOffline()
         {
@@ -3154,22 +3154,22 @@ namespace NortaTra
             }
             if (LSCQuizList.Count == 0)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (m_LSCQuizIndex == LSCQuizList.Count - 1)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             List<Guid> VoiceID = LSCQuizList[m_LSCQuizIndex + 1].AllVoice;
             List<SentenceVoice> SentenceVoices = new List<SentenceVoice>();
             List<Guid> AbsentVoices = new List<Guid>();
             if (BeginGetVoicesOffline(VoiceID, out SentenceVoices, out AbsentVoices))
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (AbsentVoices.Count == 0)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             ObservableCollection<Guid> VoicesID = new ObservableCollection<Guid>();
             foreach (Guid vID in AbsentVoices)
@@ -3178,12 +3178,12 @@ namespace NortaTra
             }
             if (m_GetVoicesDownloading)
             {
-                return -2;
+                return (int)PMPDataErrorStatus.CommandInProcess;
             }
             m_GetVoicesDownloading = true;
             m_LSCPrepareNextQuizDownload = true;
             proxy.GetVoicesAsync(this.Student.UserID, this.Student.SessionID, VoicesID.ToArray());
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private DateTime m_LSCMoveNextLastOperation = DateTime.Now;
         public bool LSCMoveNext()
@@ -3245,11 +3245,11 @@ namespace NortaTra
             }
             if (m_SaveLSCSentenceKey != Operation.PMPResourceKey)
             {
-                return -10;
+                return (int)PMPDataErrorStatus.InValidKey;
             }
             if (this.m_SaveLSCSentenceDownloading)
             {
-                return 14;
+                return (int)PMPDataErrorStatus.Image_ConnectionLimited;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -3281,7 +3281,7 @@ namespace NortaTra
                     m_SaveLSCSentenceDownloading = true;
                     proxy.SaveLSCSentenceAsync(appUser, activityInfo, Anwsers.ToArray(), LSCQuizList[m_SaveLSCSentenceIndex].GID.ToString());
                     m_SaveLSCSentenceIndex++;
-                    return -2;
+                    return (int)PMPDataErrorStatus.CommandInProcess;
                 }
                 m_SaveLSCSentenceIndex++;
             }
@@ -3299,7 +3299,7 @@ namespace NortaTra
                     LSCQuizSaveEvent(this, args);
                 }
             }
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         void proxy_SaveLSCSentenceCompleted(object sender, SaveLSCSentenceCompletedEventArgs e)
         {
@@ -3376,7 +3376,7 @@ namespace NortaTra
             this.MSC2Quizzes = new List<MSC2QuizSummary>();
             if (BeginGetMSC2QuizListOffline())
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -3385,7 +3385,7 @@ namespace NortaTra
             User user = new User() { UserID = Student.UserID, SessionID = Student.SessionID };
 
             proxy.GetMSC2QuizListAsync(user, activityInfo);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetMSC2QuizListOffline()
         {
@@ -3665,15 +3665,15 @@ namespace NortaTra
         {
             if (this.m_MSC2DownloadingSaveMSC2QuizAnswer)
             {
-                return -13;
+                return (int)PMPDataErrorStatus.Image_GettingPicture;
             }
             if (this.m_MSC2ResultToBeSavedOnServer == null)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (this.m_MSC2ResultToBeSavedOnServer.Count == 0)
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -3817,7 +3817,7 @@ namespace NortaTra
             this.DCTQuizzes = new List<DCTQuizSummary>();
             if (BeginGetDCTQuizListOffline())
             {
-                return 0;
+                return (int)PMPDataErrorStatus.Success;
             }
             if (NetworkService.InternetConnectionStatus() == NetworkStatus.NotReachable)
             {
@@ -3825,7 +3825,7 @@ namespace NortaTra
             }
 
             proxy.GetDCTSentence2Async(this.Student.UserID, this.Student.SessionID, this.Operation.LPTID, this.Operation.UNTID, this.Operation.ACTID, 0, 2);
-            return -2;
+            return (int)PMPDataErrorStatus.CommandInProcess;
         }
         private bool BeginGetDCTQuizListOffline()
         {
