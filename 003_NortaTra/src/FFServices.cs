@@ -258,7 +258,7 @@ namespace NortaTra
             IDevice Device = Resolver.Resolve<IDevice>();
             string dInfo = string.Empty;
             dInfo = string.Format("Display={0}*{1}", Device.Display.Width, Device.Display.Height);
-            dInfo += string.Format("|Screen={0}", Convert.ToString(XLabs.Platform.Device.DisplayExtensions.ScreenSizeInches(Device.Display).ToString("F1")));
+            dInfo += string.Format("|Screen={0}", XLabs.Platform.Device.DisplayExtensions.ScreenSizeInches(Device.Display).ToString("F1"));
             dInfo += string.Format("|Firware={0}", Device.FirmwareVersion);
             dInfo += string.Format("|{0}", Device.Manufacturer);
             appEnv.DeviceInfo = dInfo;
@@ -722,8 +722,8 @@ namespace NortaTra
             }
             if (m_CanUseCatchData)
             {
-                string LPT_LastDownloadKey = string.Format("U{0}L{1}Time", this.Student.UserID, this.Operation.LPTID);
-                DateTime UNITDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
+                string downloadTimeKey = string.Format("U{0}L{1}Time", this.Student.UserID, this.Operation.LPTID);
+                DateTime UNITDownloadDateTime = CatchService.Get<DateTime>(downloadTimeKey);
                 if ((DateTime.Now - UNITDownloadDateTime).TotalHours < 24 && BeginGetLPTUNTOffline())
                 {
                     if (LPTUNTEvent != null)
@@ -936,9 +936,9 @@ namespace NortaTra
             }
             if (m_CanUseCatchData)
             {
-                string LPT_LastDownloadKey = string.Format(
+                string downloadTimeKey = string.Format(
                     "U{0}L{1}U{2}Time", this.Student.UserID, this.Operation.LPTID, this.Operation.UNTID);
-                DateTime UNTACTDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
+                DateTime UNTACTDownloadDateTime = CatchService.Get<DateTime>(downloadTimeKey);
                 if ((DateTime.Now - UNTACTDownloadDateTime).TotalHours < 24 && BeginGetLPTUNTActivityOffline())
                 {
                     UnitDictionary[this.Operation.LPTID][this.Operation.UNTID].GetAllActivities(out m_Activities);
@@ -2603,8 +2603,8 @@ namespace NortaTra
             }
             if (m_CanUseCatchData)
             {
-                string LPT_LastDownloadKey = string.Format("{0}Time", Operation.PMPResourceKey);
-                DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
+                string downloadTimeKey = string.Format("{0}Time", Operation.PMPResourceKey);
+                DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(downloadTimeKey);
                 if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizListOffline())
                 {
                     return (int)PMPDataErrorStatus.Success;
@@ -2707,8 +2707,8 @@ namespace NortaTra
                 data = encryptionUtility.Encrypt(data, "RBKQUIZLIST");
                 CatchService.Set<string>(resourceKey, data);
 
-                string LPT_LastDownloadKey = string.Format("{0}Time", resourceKey);
-                CatchService.Set<DateTime>(LPT_LastDownloadKey, DateTime.Now);
+                string downloadTimeKey = string.Format("{0}Time", resourceKey);
+                CatchService.Set<DateTime>(downloadTimeKey, DateTime.Now);
 
                 args.Code = (int)PMPDataErrorStatus.Success;
                 args.Message = "Success";
@@ -2739,8 +2739,8 @@ namespace NortaTra
             }
             if (m_CanUseCatchData)
             {
-                string LPT_LastDownloadKey = string.Format("{0}Time", this.RBKVTSCurrentBook.GID.ToString());
-                DateTime QuizDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
+                string downloadTimeKey = string.Format("{0}Time", this.RBKVTSCurrentBook.GID.ToString());
+                DateTime QuizDownloadDateTime = CatchService.Get<DateTime>(downloadTimeKey);
                 if ((DateTime.Now - QuizDownloadDateTime).TotalHours < 24 && BeginGetRBKVTSQuizOffline())
                 {
                     return (int)PMPDataErrorStatus.Success;
@@ -2838,8 +2838,8 @@ namespace NortaTra
                 string key = e.Result.GID.ToString();
                 CatchService.Set<string>(key, fileContent);
 
-                string LPT_LastDownloadKey = string.Format("{0}Time", key);
-                CatchService.Set<DateTime>(LPT_LastDownloadKey, DateTime.Now);
+                string downloadTimeKey = string.Format("{0}Time", key);
+                CatchService.Set<DateTime>(downloadTimeKey, DateTime.Now);
 
 
                 args.Code = (int)PMPDataErrorStatus.Success;
@@ -2888,8 +2888,8 @@ namespace NortaTra
         {
             if (m_CanUseCatchData)
             {
-                string LPT_LastDownloadKey = string.Format("{0}Time", Operation.PMPResourceKey);
-                DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(LPT_LastDownloadKey);
+                string downloadTimeKey = string.Format("{0}Time", Operation.PMPResourceKey);
+                DateTime QuizListDownloadDateTime = CatchService.Get<DateTime>(downloadTimeKey);
                 if ((DateTime.Now - QuizListDownloadDateTime).TotalHours < 72 && BeginGetLSCQuizListOffline())
                 {
                     return (int)PMPDataErrorStatus.Success;
@@ -3876,9 +3876,9 @@ namespace NortaTra
                             continue;
                         }
                         string word = Words[w].Substring(0, Words[w].Length - 2);
-                        char isMissed = Words[w][Words[w].Length - 1];
-                        bool isMissed2 = (isMissed == '1' ? true : false);
-                        if (!isMissed2)
+                        char missedFlag = Words[w][Words[w].Length - 1];
+                        bool isMissed = (missedFlag == '1' ? true : false);
+                        if (!isMissed)
                         {
                             sentenceBrief = sentenceBrief + word + " ";
                         }
@@ -3985,9 +3985,9 @@ namespace NortaTra
                         continue;
                     }
                     string word = Words[m].Substring(0, Words[m].Length - 2);
-                    char isMissed = Words[m][Words[m].Length - 1];
-                    bool isMissed2 = (isMissed == '1' ? true : false);
-                    DictationWord dw = new DictationWord(word, isMissed2);
+                    char missedFlag = Words[m][Words[m].Length - 1];
+                    bool isMissed = (missedFlag == '1' ? true : false);
+                    DictationWord dw = new DictationWord(word, isMissed);
                     d.Add(dw);
                 }
                 return new DictationData()
@@ -4045,9 +4045,9 @@ namespace NortaTra
                         continue;
                     }
                     string word = Words[m].Substring(0, Words[m].Length - 2);
-                    char isMissed = Words[m][Words[m].Length - 1];
-                    bool isMissed2 = (isMissed == '1' ? true : false);
-                    DictationWord dw = new DictationWord(word, isMissed2);
+                    char missedFlag = Words[m][Words[m].Length - 1];
+                    bool isMissed = (missedFlag == '1' ? true : false);
+                    DictationWord dw = new DictationWord(word, isMissed);
                     d.Add(dw);
                 }
                 return new DictationData()
