@@ -32,8 +32,8 @@ namespace NortaTra.Controls
         /// </summary>
         static void OnTextChangedCallback(BindableObject bindable, object oldValue, object newValue)
         {
-            var srv = bindable as VTSTextControl;
-            srv.ShowText();
+            var control = bindable as VTSTextControl;
+            control.ShowText();
         }
 
 

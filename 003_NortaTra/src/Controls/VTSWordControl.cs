@@ -27,8 +27,8 @@ namespace NortaTra.Controls
 
         static void OnWordChangedCallback(BindableObject bindable, object oldValue, object newValue)
         {
-            var srv = bindable as VTSWordControl;
-            srv.Show();
+            var control = bindable as VTSWordControl;
+            control.Show();
         }
 
         void Show()

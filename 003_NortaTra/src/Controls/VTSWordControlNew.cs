@@ -25,8 +25,8 @@ namespace NortaTra.Controls
 
 		static void OnWordChangedCallback(BindableObject bindable, object oldValue, object newValue)
 		{
-			var srv = bindable as VTSWordControlNew;
-			srv.Show();
+			var control = bindable as VTSWordControlNew;
+			control.Show();
 		}
 
 		void Show()
