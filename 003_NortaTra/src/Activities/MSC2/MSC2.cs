@@ -187,9 +187,9 @@ namespace NortaTra.Activities.MSC2
 
             int mean = partA + partB;
 
-            double halfMen = mean / 2.0;
+            double halfMean = mean / 2.0;
 
-            this.Score = (int)(Math.Sqrt(halfMen) + 0.5);
+            this.Score = (int)(Math.Sqrt(halfMean) + 0.5);
             this.Score = this.Score > 90 ? 100 : this.Score;
             this.NeedSaveOperation = true;
             this.EndTime = DateTime.Now;
@@ -438,10 +438,7 @@ namespace NortaTra.Activities.MSC2
                 }
                 else
                 {
-                    char c = '_';
-                    int num = 6;
-
-                    return new String(c, num);
+                    return new String('_', 6);
                 }
             }
             set
