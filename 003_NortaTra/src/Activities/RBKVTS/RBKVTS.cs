@@ -1,3 +1,4 @@
+using NortaTra.Infrastructure;
 using NortaTra.ServiceReference1;
 using System;
 using System.ComponentModel;
@@ -162,7 +163,7 @@ namespace NortaTra.Activities.RBKVTS
         {
             // Actions is set only when the server returned code 0 and non-blank action JSON.
             // Otherwise it stays null, unlike with the parameterless constructor.
-            if (data.Result.Code != 0)
+            if (data.Result.Code != (int)PMPDataErrorStatus.Success)
             {
                 Data = new RBKVTSQuiz();
                 return;
