@@ -520,7 +520,7 @@ namespace Dictation
             }
             // -12 is the no-network code, also used by LookUpWord. Advancing is blocked until a
             // connection returns, after the ad check has already run.
-            if (iServices.IsConntectNetwork() == -12)
+            if (iServices.IsConntectNetwork() == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("现在没有联接网络，请连网后继续使用。如果需要离线使用，请下载无广告正式版本");
                 return;
@@ -644,7 +644,7 @@ namespace Dictation
         void iServices_DictionaryWordLookUpEvent(object sender, PMPEventArgs e)
         {
             // word looking up
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 LookUpWord(e.Message);
             }
@@ -657,12 +657,12 @@ namespace Dictation
                 FFDictionaryWordResult result = new FFDictionaryWordResult();
                 int retCode = iServices.LookUpWord(tapedWord, out result);
                 // -12 means no network connection. Results other than 0 and -12 show nothing.
-                if (retCode == -12)
+                if (retCode == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     iDialog.Alert("请连接网络,连网后才能查询字典");
                     return;
                 }
-                if (retCode == 0)
+                if (retCode == (int)PMPDataErrorStatus.Success)
                 {
                     // Tablets get an action sheet with one entry per meaning, phones one alert
                     // listing them all. Choosing an entry or pressing OK can show an ad that does
@@ -811,7 +811,7 @@ namespace Dictation
                 // A non-zero result returns without playing. Playback is tried again when
                 // GotVoiceEvent reports code 0.
                 var r = iServices.BeginGetVoices(DCTData.Sound, out m_voice);
-                if (r != 0)
+                if (r != (int)PMPDataErrorStatus.Success)
                     return;
                 await soundService.SetSoundDataAsync(m_voice.Voice);
                 
@@ -823,7 +823,7 @@ namespace Dictation
         void iServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
             // play voice
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 PlaySentenceVoice();
             }
@@ -843,7 +843,7 @@ namespace Dictation
                     if (m_dingCorrect.Voice == null)
                     {
                         Guid dingKey = new Guid("00000000-0000-0000-0000-111111111112");
-                        if (iServices.BeginGetVoices(dingKey, out m_dingCorrect) != 0)
+                        if (iServices.BeginGetVoices(dingKey, out m_dingCorrect) != (int)PMPDataErrorStatus.Success)
                         {
                             return;
                         }
@@ -861,7 +861,7 @@ namespace Dictation
                     if (m_dingWrong.Voice == null)
                     {
                         Guid dingKey = new Guid("00000000-0000-0000-0000-111111111111");
-                        if (iServices.BeginGetVoices(dingKey, out m_dingWrong) != 0)
+                        if (iServices.BeginGetVoices(dingKey, out m_dingWrong) != (int)PMPDataErrorStatus.Success)
                         {
                             return;
                         }

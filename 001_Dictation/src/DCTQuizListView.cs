@@ -222,7 +222,7 @@ namespace Dictation
             // -12 hides the loading dialog and shows the no-network alert. -2 returns with the
             // loading dialog still up. Any other result fills the list at once.
             var result = iServices.BeginGetDCTQuizList();
-            if (result == -12)
+            if (result == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 Device.BeginInvokeOnMainThread(() => {
                     iDialog.HideLoading();
@@ -230,7 +230,7 @@ namespace Dictation
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return;
             }
-            if (result == -2)
+            if (result == (int)PMPDataErrorStatus.CommandInProcess)
             {
                 return;
             }
@@ -469,34 +469,34 @@ namespace Dictation
                 SentenceVoice vo = new SentenceVoice();
                 var result = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].V, out vo);
 
-                if (result == 0)
+                if (result == (int)PMPDataErrorStatus.Success)
                 {
                     continue;
                 }
 
                 // -2 leaves the counter on this item. A later GotVoiceEvent with code 0 calls back
                 // in and fetches the same item again.
-                if (result == -2)
+                if (result == (int)PMPDataErrorStatus.CommandInProcess)
                 {
                     return;
                 }
                 // -10, -12 and 14 end the run. They clear the mode and close the dialog before
                 // alerting.
-                if (result == -10)
+                if (result == (int)PMPDataErrorStatus.InValidKey)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();
                     iDialog.Alert("参数错误，不能继续", null, "OK");
                     return;
                 }
-                if (result == -12)
+                if (result == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();
                     iDialog.Alert("请连接互联网,连接网络后才能下载数据信息！", null, "OK");
                     return;
                 }
-                if (result == 14)
+                if (result == (int)PMPDataErrorStatus.Image_ConnectionLimited)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();
@@ -525,7 +525,7 @@ namespace Dictation
             }
             if (m_DownloadAllMode == true)
             {
-                if (e.Code == 0)
+                if (e.Code == (int)PMPDataErrorStatus.Success)
                 {
                     if (m_DownloadAllMode == true)
                     {
@@ -540,7 +540,7 @@ namespace Dictation
                 }
                 return;
             }
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {

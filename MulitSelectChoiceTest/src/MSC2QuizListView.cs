@@ -74,13 +74,13 @@ namespace MulitSelectChoiceTest
         private void InitiateMSC2()
         {
             var result = iServices.BeginGetMSC2QuizList();
-            if (result == -12)
+            if (result == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.HideLoading();
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return;
             }
-            if (result == -2)
+            if (result == (int)PMPDataErrorStatus.CommandInProcess)
             {
                 return;
             }
@@ -107,7 +107,7 @@ namespace MulitSelectChoiceTest
                     return;
                 }
                 PopulateMSC2();
-                if (e.Code != 0)
+                if (e.Code != (int)PMPDataErrorStatus.Success)
                 {
                     iDialog.Alert(string.Format("发生错误：{0}", e.Message), null, "OK");
                 }

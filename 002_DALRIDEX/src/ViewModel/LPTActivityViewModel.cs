@@ -157,7 +157,7 @@ namespace DALRIDEX.ViewModel
             Device.BeginInvokeOnMainThread(() =>
             {
                 iDialog.HideLoading();
-                if (e.Code != 0)
+                if (e.Code != (int)PMPDataErrorStatus.Success)
                 {
                     iDialog.Alert(string.Format("发生错误:{0}\n请您完全关闭应用，再试一次", e.Message));
                 }

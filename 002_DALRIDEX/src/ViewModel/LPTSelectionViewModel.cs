@@ -251,7 +251,7 @@ namespace DALRIDEX.ViewModel
                 );
                 var errorCode = iServices.BeginGetLPT(false);
                 // An error code of -12 hides the loading indicator and shows the network-connection message.
-                if (errorCode == -12)
+                if (errorCode == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -367,7 +367,7 @@ namespace DALRIDEX.ViewModel
 
         private void iServices_GetUserGroupListEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code != 0)
+            if (e.Code != (int)PMPDataErrorStatus.Success)
             {
                 iDialog.Alert(String.Format("错误：{0}", e.Message));
                 return;
@@ -384,7 +384,7 @@ namespace DALRIDEX.ViewModel
             List<PMPUserGroupJoinedDisplay> groups = new List<PMPUserGroupJoinedDisplay>();
             int errorCode = iServices.BeginGetUserGroupsJoined(out groups);
 
-            if (errorCode == 0)
+            if (errorCode == (int)PMPDataErrorStatus.Success)
             {
                 List<PMPUserGroupJoinedLocal> myGroups = new List<PMPUserGroupJoinedLocal>();
                 foreach (var item in groups)
@@ -406,7 +406,7 @@ namespace DALRIDEX.ViewModel
                 // Each group row is 75 high; 3 groups give 225.
                 JointedGroupListViewHeight = 75 * JointedGroups.Count;
             }
-            else if (errorCode == -12)
+            else if (errorCode == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
             }
@@ -455,7 +455,7 @@ namespace DALRIDEX.ViewModel
                 // If the course titles come back at once (0), they are listed in an action sheet
                 // here; otherwise they may arrive later through GetUserGroupLPTEvent.
                 int errorCode = iServices.BeginGetUserGroupLPT(thisOne.GID, out Titles);
-                if (errorCode == 0)
+                if (errorCode == (int)PMPDataErrorStatus.Success)
                 {
                     ActionSheetConfig a = new ActionSheetConfig();
                     a.SetTitle(String.Format("{0}的课程", thisOne.Name));
@@ -485,7 +485,7 @@ namespace DALRIDEX.ViewModel
         /// </summary>
         private void iServices_GetUserGroupLPTEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 Guid GID = new Guid(e.Message);
 
@@ -502,7 +502,7 @@ namespace DALRIDEX.ViewModel
                     }
                 }
                 int errorCode = iServices.BeginGetUserGroupLPT(GID, out Titles);
-                if (errorCode == 0)
+                if (errorCode == (int)PMPDataErrorStatus.Success)
                 {
                     ActionSheetConfig a = new ActionSheetConfig();
                     a.SetTitle(String.Format("{0}的课程", GroupName));
@@ -521,7 +521,7 @@ namespace DALRIDEX.ViewModel
         /// </summary>
         private void iServices_QuitUserGroupEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code != 0)
+            if (e.Code != (int)PMPDataErrorStatus.Success)
             {
                 iDialog.Alert(String.Format("发生错误：{0}", e.Message));
                 return;

@@ -84,11 +84,11 @@ namespace DALRIDEX.ViewModel
                 // An error code of -12 means there is no network; -2 means the units are pending
                 // and will arrive through LPTUNTEvent; any other code means the cache can be used
                 // now.
-                if (errorCode == -12)
+                if (errorCode == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
                 }
-                else if (errorCode == -2)
+                else if (errorCode == (int)PMPDataErrorStatus.CommandInProcess)
                 {
                     iDialog.ShowLoading("获取学习单元信息 Unit OnViewApperaring");
                 }

@@ -104,7 +104,7 @@ namespace DALRIDEX.ViewModel
         {
             iDialog.ShowLoading("正在验证...");
         });
-        if (iServices.BeginValidation(UserAccount, password) == -12)
+        if (iServices.BeginValidation(UserAccount, password) == (int)PMPDataErrorStatus.NoNetworkAccess)
         {
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -267,7 +267,7 @@ namespace DALRIDEX.ViewModel
     {
         iDialog.HideLoading();
         m_isRegistering = false;
-        if (e.Code != 0)
+        if (e.Code != (int)PMPDataErrorStatus.Success)
         {
             iDialog.Alert(String.Format("注册时失败：{0} 请退出程序，再试一次", e.Message));
         }

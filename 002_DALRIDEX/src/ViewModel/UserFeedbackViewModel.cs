@@ -142,12 +142,12 @@ namespace DALRIDEX.ViewModel
             int ret = iServices.BeginSubmitFeebdack(nType,strGoodBad,0);
             // -12 is shown as a network message and -10 as invalid input. Any other code moves the
             // page to screen 2.
-            if (ret == -12)
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接网络,联网才能提交您的反馈信息");
                 return;
             }
-            else if (ret == -10)
+            else if (ret == (int)PMPDataErrorStatus.InValidKey)
             {
                 iDialog.Alert("请输入正确的反馈信息！");
                 return;

@@ -133,7 +133,7 @@ namespace DALRIDEX.ViewModel
             // On 0 the group details are shown on screen 1. On -12 a network alert is shown, and
             // any other code is ignored silently.
             var retcode = iServices.BeginGetUserGroup(GroupCode,out groupApply);
-            if (retcode == 0)
+            if (retcode == (int)PMPDataErrorStatus.Success)
             {
                 // Screen is set before GroupApply, so screen 1 is already visible before its
                 // content changes.
@@ -141,7 +141,7 @@ namespace DALRIDEX.ViewModel
                 GroupApply = groupApply;
                 return;
             }
-            else if (retcode == -12)
+            else if (retcode == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次");
             }
@@ -158,7 +158,7 @@ namespace DALRIDEX.ViewModel
         {
             // A successful event repeats the lookup. The service is expected to fill in the group
             // on the second call.
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 OnSubmitGroupCode();
             }
@@ -192,7 +192,7 @@ namespace DALRIDEX.ViewModel
         }
         private void iServices_JoinUserGroupEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 Screen = 2;
             }

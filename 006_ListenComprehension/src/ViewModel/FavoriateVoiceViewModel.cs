@@ -104,12 +104,12 @@ namespace ListenComprehension.ViewModel
         {
             SentenceVoice voice;
             int code = iServices.BeginGetVoices(m_PlayingID, out voice);
-            if (code == -12)
+            if (code == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,需要从服务器下载语音");
                 return;
             }
-            if (code != 0)
+            if (code != (int)PMPDataErrorStatus.Success)
                 return;
             if (soundService.IsPlaying)
             {
@@ -123,7 +123,7 @@ namespace ListenComprehension.ViewModel
         {
             if (m_PlayingID == Guid.Empty)
                 return;
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 PlayVoice();
             }

@@ -17,6 +17,7 @@ using Acr.XamForms.UserDialogs;
 using NortaTra;
 using NortaTra.Activities.LSC;
 using NortaTra.Common;
+using NortaTra.Infrastructure;
 using XLabs.Forms.Behaviors;
 using System.Reactive.Linq;
 using System.Reactive;
@@ -161,7 +162,7 @@ namespace ListenComprehension.ViewModel
             // On -12 the loading dialog is closed before the connection alert. On -2 the list
             // arrives later through LSCQuizListEvent. Any other code populates immediately.
             int ret = iServices.BeginGetLSCQuizList();
-            if (ret == -12)
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -169,7 +170,7 @@ namespace ListenComprehension.ViewModel
                 });
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,晨光课堂会用很少的数据流量,图片和语音等数据只下载一次");
             }
-            else if (ret == -2)
+            else if (ret == (int)PMPDataErrorStatus.CommandInProcess)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -197,7 +198,7 @@ namespace ListenComprehension.ViewModel
             }
             if (m_DownloadAllMode)
             {
-                if (e.Code == 0)
+                if (e.Code == (int)PMPDataErrorStatus.Success)
                 {
                     if (m_DownloadAllMode)
                         OnDownloadAll();
@@ -211,7 +212,7 @@ namespace ListenComprehension.ViewModel
             }
             else
             {
-                if (e.Code == 0)
+                if (e.Code == (int)PMPDataErrorStatus.Success)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -232,7 +233,7 @@ namespace ListenComprehension.ViewModel
                 iDialog.HideLoading();
             });
 
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -429,7 +430,7 @@ namespace ListenComprehension.ViewModel
             // continues in the background and reports through LSCQuizSaveEvent. The same progress
             // dialog is reused if one already exists.
             int rt = iServices.LSCSaveResultToServer(true);
-            if (rt == -2)
+            if (rt == (int)PMPDataErrorStatus.CommandInProcess)
             {
                 if (progDLG == null)
                 {
@@ -442,17 +443,17 @@ namespace ListenComprehension.ViewModel
                 });
                 return;
             }
-            if (rt == -12)
+            if (rt == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,联网后才能同步数据");
                 return;
             }
-            if (rt == 14)
+            if (rt == (int)PMPDataErrorStatus.Image_ConnectionLimited)
             {
                 iDialog.Alert("太多的连接，请稍候再试");
                 return;
             }
-            if (rt == -10)
+            if (rt == (int)PMPDataErrorStatus.InValidKey)
             {
                 iDialog.Alert("参数错误，请重新启动应用");
                 return;
@@ -495,7 +496,7 @@ namespace ListenComprehension.ViewModel
                 // UserAnswered, the clear did not take effect everywhere (problemd is false), so
                 // the learner is asked to retry. A retry runs the whole upload again through
                 // OnClearAnswersConfirm.
-                if (e.Code == 0)
+                if (e.Code == (int)PMPDataErrorStatus.Success)
                 {
                     progDLG.Hide();
                     m_QuizzesInternal.Clear();
@@ -792,23 +793,23 @@ namespace ListenComprehension.ViewModel
             m_DownloadCancelled = false;
             List<SentenceVoice> voices = new List<SentenceVoice>();
             int ret = iServices.BeginGetVoices(SelectedQuiz.AllVoice, out voices);
-            if (ret == 0)
+            if (ret == (int)PMPDataErrorStatus.Success)
             {
                 NavigateToViewModel.Execute(this);
             }
-            else if (ret == -2)
+            else if (ret == (int)PMPDataErrorStatus.CommandInProcess)
             {
 
             }
-            else if (ret == -10)
+            else if (ret == (int)PMPDataErrorStatus.InValidKey)
             {
 
             }
-            else if (ret == -12)
+            else if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,晨光课堂会用很少的数据流量,图片和语音等数据只下载一次");
             }
-            else if (ret == 14)
+            else if (ret == (int)PMPDataErrorStatus.Image_ConnectionLimited)
             {
                 iDialog.Alert("太多的操作，请完全关闭重新开始");
             }
@@ -870,29 +871,29 @@ namespace ListenComprehension.ViewModel
             {
                 List<SentenceVoice> voices = new List<SentenceVoice>();
                 int ret = iServices.BeginGetVoices(m_QuizzesInternal[m_DownloadCunter].AllVoice, out voices);
-                if (ret == 0)
+                if (ret == (int)PMPDataErrorStatus.Success)
                 {
                     continue;
                 }
-                else if (ret == -2)
+                else if (ret == (int)PMPDataErrorStatus.CommandInProcess)
                 {
                     return;
                 }
-                else if (ret == -10)
+                else if (ret == (int)PMPDataErrorStatus.InValidKey)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();
                     iDialog.Alert("参数错误，不能继续");
                     return;
                 }
-                else if (ret == -12)
+                else if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();
                     iDialog.Alert("请连接互联网,连接网络后才能下载数据信息！");
                     return;
                 }
-                else if (ret == 14)
+                else if (ret == (int)PMPDataErrorStatus.Image_ConnectionLimited)
                 {
                     m_DownloadAllMode = false;
                     iDialog.HideLoading();

@@ -360,12 +360,12 @@ namespace ListenComprehension.ViewModel
 
             List<SentenceVoice> v = new List<SentenceVoice>();
             int code = iServices.BeginGetVoices(Quiz.AllVoice, out v);
-            if (code == -12)
+            if (code == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,需要从服务器下载提问信息,晨星工作室会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return false;
             }
-            if (code == 0)
+            if (code == (int)PMPDataErrorStatus.Success)
             {
 
                 // Called only once this quiz's voices are available.
@@ -530,7 +530,7 @@ namespace ListenComprehension.ViewModel
         /// </summary>
         void iServices_GotVoiceEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 if (m_WorkingState == LSCWorkingStates.PlayingAlert)
                     Task.Run(() => PlayDing());
@@ -548,7 +548,7 @@ namespace ListenComprehension.ViewModel
         void iServices_LSCQuizListEvent(object sender, PMPEventArgs e)
         {
             iDialog.HideLoading();
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -570,7 +570,7 @@ namespace ListenComprehension.ViewModel
             SentenceVoice v = new SentenceVoice();
             int code = iServices.BeginGetVoices(g, out v);
 
-            if (code == 0)
+            if (code == (int)PMPDataErrorStatus.Success)
             {
                 // The chime clears the loaded-clip GID, so word and option taps never treat it as
                 // the stem or an option.

@@ -1,5 +1,6 @@
 using NortaTra;
 using NortaTra.Activities.RBKVTS;
+using NortaTra.Infrastructure;
 using BRIDAVAN;
 using System;
 using System.Runtime.CompilerServices;
@@ -151,20 +152,20 @@ namespace ReadingBookVTS.ViewModel
             // blocked until GotQuizPictureEvent calls this method again.
             m_NoGesture = true;
             int ret = iServices.BeginGetPicture(Book.TitlePic, out temp);
-            if (ret == -12)
+            if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 m_NoGesture = false;
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
             }
-            else if (ret == -13)
+            else if (ret == (int)PMPDataErrorStatus.Image_GettingPicture)
             {
                 m_NoGesture = false;
                 iDialog.Alert("服务器忙，请稍候再试", null, "OK");
-            }else if (ret == 14)
+            }else if (ret == (int)PMPDataErrorStatus.Image_ConnectionLimited)
             {
                 iDialog.Alert("请关闭程序，重新开始！", null, "OK");
                 m_NoGesture = false;
-            }else if (ret == 0)
+            }else if (ret == (int)PMPDataErrorStatus.Success)
             {
                 m_NoGesture = false;
                 // The factory wraps the same byte array each time the image source reads it.
@@ -176,7 +177,7 @@ namespace ReadingBookVTS.ViewModel
                 // Quiz data is requested only after the cover arrives; only a -12 result here
                 // shows an alert.
                 ret = iServices.BeginGetRBKVTSQuiz(out data, -1);
-                if (ret == -12)
+                if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)
                 {
                     iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 }

@@ -200,7 +200,7 @@ namespace ReadingBookVTS.ViewModel
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return;
             }
-            if (ret != 0) return;  
+            if (ret != (int)PMPDataErrorStatus.Success) return;  
             Pages = new RBKVTSExercise(rd);
             BeginGetPagePicture();
             PageText = Pages.CurrentPage.Words;
@@ -297,12 +297,12 @@ namespace ReadingBookVTS.ViewModel
                 iDialog.Alert("服务器忙，请稍侯再试！", null, "OK");
                 m_NoGesture = false;
             }
-            else if (ret == 14)
+            else if (ret == (int)PMPDataErrorStatus.Image_ConnectionLimited)
             {
                 iDialog.Alert("请关闭程序，重新开始！", null, "OK");
                 m_NoGesture = false;
             }
-            else if (ret == (int)0)
+            else if (ret == (int)PMPDataErrorStatus.Success)
             {
                 m_NoGesture = false;
                 // The factory wraps the same array on each call, so the image source can reopen
@@ -339,12 +339,12 @@ namespace ReadingBookVTS.ViewModel
                 m_NoGesture = false;
                 iDialog.Alert("服务器忙，请稍候再试", null, "OK");
             }
-            else if (ret == 14)
+            else if (ret == (int)PMPDataErrorStatus.Image_ConnectionLimited)
             {
                 m_NoGesture = false;
                 iDialog.Alert("请关闭程序，重新开始！", null, "OK");
             }
-            else if (ret == (int)0)
+            else if (ret == (int)PMPDataErrorStatus.Success)
             {
                 m_NoGesture = false;
                 this.PageVoice = voice.Voice;
@@ -410,7 +410,7 @@ namespace ReadingBookVTS.ViewModel
 
         void iServices_GotRBKVTSTextEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code == 0 && Pages.CurrentPage == null)
+            if (e.Code == (int)PMPDataErrorStatus.Success && Pages.CurrentPage == null)
                 Device.BeginInvokeOnMainThread(ShowBook);
         }
 
@@ -497,7 +497,7 @@ namespace ReadingBookVTS.ViewModel
 
         void iServices_DictionaryWordLookUpEvent(object sender, PMPEventArgs e)
         {
-            if (e.Code == 0)
+            if (e.Code == (int)PMPDataErrorStatus.Success)
             {
                 LookUpWord(e.Message);
             }

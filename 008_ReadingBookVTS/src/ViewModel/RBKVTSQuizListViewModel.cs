@@ -67,14 +67,14 @@ namespace ReadingBookVTS.ViewModel
             int rc = iServices.BeginGetRBKVTSQuizList();
             // -12 shows the network alert and returns without populating; the handler stays
             // attached until the view disappears.
-            if (rc == -12)
+            if (rc == (int)PMPDataErrorStatus.NoNetworkAccess)
             {
                 iDialog.Alert("请连接互联网,使用时需要保持网络连接,非凡学习会用很少的数据流量,图片和语音等数据只下载一次", null, "OK");
                 return;
             }
             // -2 means the list is still downloading: the loading dialog stays up until the
             // completion event hides it and fills the list.
-            if (rc == -2)
+            if (rc == (int)PMPDataErrorStatus.CommandInProcess)
             { 
                 iDialog.ShowLoading("下载中");
                 return;
