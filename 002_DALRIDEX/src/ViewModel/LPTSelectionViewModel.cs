@@ -314,7 +314,7 @@ namespace DALRIDEX.ViewModel
         /// </summary>
         private void PopulateLPT()
         {
-            var INT_PMPLASTLPTID = iServices.GetOperationLastSelected(0);
+            var INT_PMPLASTLPTID = iServices.GetOperationLastSelected((int)SelectionOperationIndex.LPTSelected);
             // Resetting to level 0 tells the unit screen this is a fresh entry, which lets it
             // auto-open a single unit.
             iServices.PMPNavigationLevel = 0;

@@ -60,13 +60,13 @@ namespace DALRIDEX.ViewModel
         /// </summary>
         public override void OnViewAppearing()
         {
-            if (iServices.PMPNavigationLevel == 2)
+            if (iServices.PMPNavigationLevel == (int)PMPNavigationLevelType.LPTUnitSelected)
             {
                 if (iServices.Units.Count == 1)
                 {
                     // Set before navigating, so the auto-open in PopulateUnit, which needs level
                     // 0, is not triggered again.
-                    iServices.PMPNavigationLevel = 1;
+                    iServices.PMPNavigationLevel = (int)PMPNavigationLevelType.LPTUNT;
                     NavigationService.NavigateTo<LPTSelectionViewModel>();
                     return;
                 }
@@ -132,7 +132,7 @@ namespace DALRIDEX.ViewModel
         {
 
             //操作记录的相关操作
-            var INT_PMPLASTUNTID = iServices.GetOperationLastSelected(1);
+            var INT_PMPLASTUNTID = iServices.GetOperationLastSelected((int)SelectionOperationIndex.UNTSelected);
 
             if (Units != null)
             {
@@ -160,7 +160,7 @@ namespace DALRIDEX.ViewModel
                 SelectedUNT = Units[0];
 
                 iServices.Operation.UNTSelected(SelectedUNT.UNTID);
-                iServices.PMPNavigationLevel = 1;
+                iServices.PMPNavigationLevel = (int)PMPNavigationLevelType.LPTUNT;
 
 
                 // The navigation is posted to the main thread so it runs after the current
@@ -206,7 +206,7 @@ namespace DALRIDEX.ViewModel
 
             SelectedUNT = iii.Item as LPTUnit;
             iServices.Operation.UNTSelected(SelectedUNT.UNTID);
-            iServices.PMPNavigationLevel = 1;
+            iServices.PMPNavigationLevel = (int)PMPNavigationLevelType.LPTUNT;
             NavigateToViewModel.Execute(this);
         }
         #endregion
