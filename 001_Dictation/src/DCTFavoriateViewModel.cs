@@ -901,7 +901,7 @@ namespace Dictation
                             feedbackKind = (byte)FeedbackKinds.FeatureChangeKind;
                         else if (result.InfoType == FeedbackTypes.Suggestion)
                             feedbackKind = (byte)FeedbackKinds.SuggestionKind;
-                        var r0 = iServices.BeginSubmitFeebdack(feedbackKind, message, 0);
+                        iServices.BeginSubmitFeebdack(feedbackKind, message, 0);
                     }
                 });
             }
@@ -1014,13 +1014,10 @@ namespace Dictation
         /// </summary>
         async void AutoClostAlert(string message)
         {
-            var progressConfig = new ProgressDialogConfig()
-                .SetAutoShow(true)
-                .SetMaskType(MaskType.Clear);
-            var o = iDialog.Loading("t", null, null, true, MaskType.Clear);
-            o.Title = message;
+            var dialog = iDialog.Loading("t", null, null, true, MaskType.Clear);
+            dialog.Title = message;
             await Task.Delay(1000);
-            o.Hide();
+            dialog.Hide();
         }
         void iAD_OnDismissInterstitialScreen(object sender, EventArgs e)
         {

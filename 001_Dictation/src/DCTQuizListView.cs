@@ -324,8 +324,7 @@ namespace Dictation
                 ReportComplete = string.Empty;
                 return;
             }
-            string final = string.Format("进度： {0}% ({1}/{2})", 100 * allDone / all, allDone, all);
-            ReportComplete = final;
+            ReportComplete = string.Format("进度： {0}% ({1}/{2})", 100 * allDone / all, allDone, all);
             ReportScore = string.Format("得分： {0}% ({1}/{2})", 100 * rateDone / all, rateDone, all);
 
             RaisePropertyChanged("ReportComplete");

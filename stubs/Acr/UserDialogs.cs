@@ -70,24 +70,6 @@ namespace Acr.XamForms.UserDialogs
         public string Title { get; set; }
     }
 
-    public class ProgressDialogConfig
-    {
-        public bool AutoShow { get; set; }
-        public MaskType MaskType { get; set; }
-
-        public ProgressDialogConfig SetAutoShow(bool autoShow)
-        {
-            AutoShow = autoShow;
-            return this;
-        }
-
-        public ProgressDialogConfig SetMaskType(MaskType maskType)
-        {
-            MaskType = maskType;
-            return this;
-        }
-    }
-
     public interface IProgressDialog
     {
         string Title { get; set; }

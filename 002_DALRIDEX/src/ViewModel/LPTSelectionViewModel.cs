@@ -203,10 +203,10 @@ namespace DALRIDEX.ViewModel
         /// </summary>
         private void OnLPTSelected(object arg)
         {
-            var x = arg as EventPattern<object, object>;
-            var iii = x.EventArgs as ItemTappedEventArgs;
+            var eventPattern = arg as EventPattern<object, object>;
+            var itemTapped = eventPattern.EventArgs as ItemTappedEventArgs;
 
-            SelectedLPT = iii.Item as LPTDisplay;
+            SelectedLPT = itemTapped.Item as LPTDisplay;
 
             // Records the choice with the services before moving on, so the unit screen and the
             // last-selected mark can read it.

@@ -201,10 +201,10 @@ namespace DALRIDEX.ViewModel
         {
             // The tap shape matches LPTSelectionViewModel.OnLPTSelected; other argument types
             // throw.
-            var x = arg as EventPattern<object, object>;
-            var iii = x.EventArgs as ItemTappedEventArgs;
+            var eventPattern = arg as EventPattern<object, object>;
+            var itemTapped = eventPattern.EventArgs as ItemTappedEventArgs;
 
-            SelectedUNT = iii.Item as LPTUnit;
+            SelectedUNT = itemTapped.Item as LPTUnit;
             iServices.Operation.UNTSelected(SelectedUNT.UNTID);
             iServices.PMPNavigationLevel = (int)PMPNavigationLevelType.LPTUNT;
             NavigateToViewModel.Execute(this);

@@ -40,7 +40,7 @@ namespace DALRIDEX.ViewModel
             iServices = XLabs.Ioc.Resolver.Resolve<IFFServices>();
             iDialog = XLabs.Ioc.Resolver.Resolve<Acr.XamForms.UserDialogs.IUserDialogService>();
             TurnViewCommand = new RelayGesture(OnTurnView);
-            FeedbackTypeSelectedCommand = new Command<Object>(OnFeedbackTypeSelected, CanSubmitGroupCode);
+            FeedbackTypeSelectedCommand = new Command<Object>(OnFeedbackTypeSelected, CanSelectFeedbackType);
             SubmitFeedbackCommand = new Command(OnSubmitFeedback, CanSubmitFeedbackText);
         }
         #region 规定用户反馈一些属性
@@ -108,7 +108,7 @@ namespace DALRIDEX.ViewModel
         }
         #endregion
 
-        private bool CanSubmitGroupCode(object arg)
+        private bool CanSelectFeedbackType(object arg)
         {
             return true;
         }
@@ -138,8 +138,8 @@ namespace DALRIDEX.ViewModel
             // the list lookup below throws.
             var nType = (byte)TypeSelected;
             // The category label is prefixed in brackets, for example "[建议] text".
-            var strGoodBad = string.Format("[{0}] {1}", FeedbackTypes[TypeSelected], FeedbackText);
-            int ret = iServices.BeginSubmitFeebdack(nType,strGoodBad,0);
+            var message = string.Format("[{0}] {1}", FeedbackTypes[TypeSelected], FeedbackText);
+            int ret = iServices.BeginSubmitFeebdack(nType,message,0);
             // -12 is shown as a network message and -10 as invalid input. Any other code moves the
             // page to screen 2.
             if (ret == (int)PMPDataErrorStatus.NoNetworkAccess)

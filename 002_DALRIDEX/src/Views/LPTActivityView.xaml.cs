@@ -45,8 +45,8 @@ namespace DALRIDEX.Views
         /// <param name="e"></param>
         void iServices_ApplicationLifeCycleEvent(object sender, PMPEventArgs e)
         {
-            var retcode = e.Message;
-            switch (retcode)
+            var lifecycleEvent = e.Message;
+            switch (lifecycleEvent)
             {
                 case "ApplicationOnResumed"://应用进入前台
                     abBanner.Refresh = true;//启动广告

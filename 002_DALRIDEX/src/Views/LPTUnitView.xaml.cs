@@ -37,8 +37,8 @@ namespace DALRIDEX.Views
         /// </summary>
         void iServices_ApplicationLifeCycleEvent(object sender, PMPEventArgs e)
         {
-            var retcode = e.Message;
-            switch (retcode)
+            var lifecycleEvent = e.Message;
+            switch (lifecycleEvent)
             {
                 case "ApplicationOnResumed"://应用进入前台
                     break;

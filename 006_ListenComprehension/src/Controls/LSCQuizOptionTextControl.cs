@@ -255,19 +255,18 @@ namespace ListenComprehension.Controls
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void voiceButton_Clicked(object sender, EventArgs e)
         {
-            var bn = sender as Button;
+            var button = sender as Button;
             // The loop does not stop on a match, but each Id appears once, so at most one event is
             // raised per click.
             for (int index = 0; index < buttonIndex.Count; index++)
             {
-                if (buttonIndex[index] == bn.Id)
+                if (buttonIndex[index] == button.Id)
                 {
                     if (PlayOptionEvent != null)
                     {
                         // Code is always 0 here; the question is identified only by its voice
                         // value in Message.
-                        PMPEventArgs l = new PMPEventArgs { Code = 0, Message = Quiz.Quizzes[index].QuestionVoice.ToString() };
-                        PlayOptionEvent.Invoke(this, l);
+                        PlayOptionEvent.Invoke(this, new PMPEventArgs { Code = 0, Message = Quiz.Quizzes[index].QuestionVoice.ToString() });
                     }
                 }
             }
