@@ -120,11 +120,11 @@ namespace NortaTra.Activities.DCT
             }
             else if (Mode == 1 || Mode == 0)
             {
-                dConvert.Status = 3;
+                dConvert.Status = DCTConstants.Dictate_Mask;
             }
             else if (Mode == 4)
             {
-                dConvert.Status = 4;
+                dConvert.Status = DCTConstants.Dictate_ShowAnswer;
             }
             return dConvert;
         }
