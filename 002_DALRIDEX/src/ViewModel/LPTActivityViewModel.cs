@@ -249,8 +249,8 @@ namespace DALRIDEX.ViewModel
         }
         private void NavigateToActivity()
         {
-            // Uses ADIsInterstitialVisible, a different flag from the ADIsInterstitialVisible2
-            // that decides whether iAD was resolved.
+            // ADIsInterstitialVisible reads the same FFServices field as the ADIsInterstitialVisible2
+            // that decides whether iAD was resolved, so iAD is set here.
             if (iServices.ADIsInterstitialVisible == true)
             {
                 if (iAD.State(true) != BRIDAVAN.InterstitialStates.Ready)
