@@ -720,6 +720,8 @@ namespace NortaTra
                 return (int)PMPDataErrorStatus.Success;
 
             }
+            // A path not fetched yet has no units until its download succeeds.
+            m_Units = m_Units ?? new Dictionary<int, LPTUnit>();
             if (m_CanUseCatchData)
             {
                 string downloadTimeKey = string.Format("U{0}L{1}Time", this.Student.UserID, this.Operation.LPTID);

@@ -70,5 +70,20 @@ namespace DALRIDEX.Tests.Core
 			Assert.Equal((int)PMPDataErrorStatus.Success, books.Next().Code);
 			Assert.Equal(count, restarted.RBKVTSQuizzes.Count);
 		}
+
+		[Fact]
+		public void APathWhoseUnitsFailToArriveHasNoUnitsAndNoUnitName()
+		{
+			var host = new LearningServiceHost();
+			host.Start();
+			var services = SignIn(Create(new InMemorySimpleCache(), host.BaseAddress));
+			host.Stop();
+			var units = new Events();
+			services.LPTUNTEvent += units.On;
+			Assert.Equal(-2, services.BeginGetLPTUNT());
+			Assert.Equal((int)PMPDataErrorStatus.InternetExceptionProcessed, units.Next().Code);
+			Assert.Empty(services.Units);
+			Assert.Equal(string.Empty, services.UNTName);
+		}
 	}
 }
