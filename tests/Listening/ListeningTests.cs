@@ -245,6 +245,7 @@ namespace DALRIDEX.Tests.Listening
 				app.Do("button 确定");
 				var screen = app.Expect("button 模考");
 				Assert.Contains("button 练习", screen);
+				Assert.DoesNotContain("得分", screen);
 				Assert.Equal(0, app.Services.LSCGetMode());
 
 				var saved = AppDriver.Host.Service.Answers;

@@ -669,6 +669,8 @@ namespace ListenComprehension.ViewModel
             if (completed == 0)
             {
                 ReportComplete = string.Empty;
+                ReportScore = string.Empty;
+                ReportCorrect = string.Empty;
                 return;
             }
             // The percentages use integer division and truncate, so 2 of 3 shows 66%.
