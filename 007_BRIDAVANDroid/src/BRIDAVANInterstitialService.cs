@@ -121,7 +121,7 @@ namespace BRIDAVAN.Droid
 
         public override void InitializeIntersitial()
         {
-            if (m_State == InterstitialStates.loaded)
+            if (m_State == InterstitialStates.loaded || m_State == InterstitialStates.loading)
             {
                 return;
             }

@@ -50,6 +50,7 @@ namespace DALRIDEX.Tests.Android
 			Assert.Equal(1, ad.InterstitialPresentedCounter);
 			Assert.Equal(65000, ad.InterstitialInterval);
 			Assert.Equal(InterstitialStates.Waiting, ad.State(true));
+			Assert.Equal(1, ad.InterstitialRequestCounter);
 
 			// reloaded on close, yet held back until the interval has passed since the dismissal
 			Droid.Pump(() => loaded == 2);
