@@ -66,7 +66,12 @@ namespace BRIDAVAN.Droid
 
 		void adBannerView_NoAd(object sender, NoADEventArgs e)
 		{
-            adBannerView.LoadAD();
+            // no ad to be had now: ask again in a minute, not at once
+            Device.StartTimer(TimeSpan.FromMinutes(1), () =>
+            {
+                adBannerView.LoadAD();
+                return false;
+            });
         }
 
 		void bridavan_RefreshChanged(object sender, EventArgs e)
