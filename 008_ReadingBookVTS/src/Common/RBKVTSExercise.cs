@@ -224,8 +224,11 @@ namespace ReadingBookVTS.Common
         {
             foreach (var p in PictureBank)
             {
+                if (p.PictureID == picID)
+                {
                     p.DownloadNum++;
                     p.State = DownloadState.Failure;
+                }
             }
         }
 
@@ -254,11 +257,11 @@ namespace ReadingBookVTS.Common
                 }
             }
 
-            // Takes the first picture whose DownloadNum equals the highest count among pictures
-            // not yet OK.
+            // Takes the first picture not yet OK whose DownloadNum equals the highest count among
+            // pictures not yet OK.
             foreach (var p in PictureBank)
             {
-                if (maxover == p.DownloadNum)
+                if (p.State != DownloadState.Downloaded && maxover == p.DownloadNum)
                 {
                     aPic = p;
                     return true;
