@@ -285,8 +285,8 @@ namespace Java.Interop {
 				// These entries must name the same Java classes as the Register attributes on
 				// Md5Util and StringUtil.
 				package_com_qq_e_comm_util_mappings = new string [] {
-					"com/qq/e/comm/util/FileUtil:ComQQECommUtil.FileUtil",
 					"com/qq/e/comm/util/BRIDAVANLogger:ComQQECommUtil.BRIDAVANLogger",
+					"com/qq/e/comm/util/FileUtil:ComQQECommUtil.FileUtil",
 					"com/qq/e/comm/util/Md5Util:ComQQECommUtil.Md5Util",
 					"com/qq/e/comm/util/StringUtil:ComQQECommUtil.StringUtil",
 				};
